@@ -1,0 +1,79 @@
+namespace Belvono.Api.Domain.Fakes
+{
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Belvono.Api;
+    
+    
+    /// <summary>Stub type of Belvono.Api.Domain.KbAdvertSubjectResponse </summary>
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::Belvono.Api.Domain.KbAdvertSubjectResponse))]
+    [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of KbAdvertSubjectResponse")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public class StubKbAdvertSubjectResponse : global::Belvono.Api.Domain.KbAdvertSubjectResponse, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::Belvono.Api.Domain.KbAdvertSubjectResponse>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        
+        /// <summary>Initializes a new instance of the StubKbAdvertSubjectResponse class</summary>
+        public StubKbAdvertSubjectResponse()
+        {
+            // Runs after the base constructor has finished, so anything the base sets up exists
+            // before InitializeStub.
+            this.InitializeStub();
+        }
+        
+        /// <summary>
+        /// Starts false, so a new stub uses the fallback behavior until CallBase is set.
+        /// </summary>
+        private bool ___callBase;
+        
+        private void InitializeStub()
+        {
+        }
+        
+        /// <summary>Gets or sets a value indicating whether the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase
+        {
+            get
+            {
+                return this.___callBase;
+            }
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+        
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // While the field is null this returns the current global behavior, so the
+                // instance value wins only once assigned.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set
+            {
+                // Assigning null sends this instance back to the global behavior.
+                this.___instanceBehavior = value;
+            }
+        }
+        
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        
+        /// <summary>Gets or sets the instance observer.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                // A null field yields the current global observer, which itself may be null.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set
+            {
+                this.___instanceObserver = value;
+            }
+        }
+    }
+}

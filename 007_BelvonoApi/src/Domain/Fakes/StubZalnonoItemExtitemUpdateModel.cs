@@ -1,0 +1,81 @@
+namespace Belvono.Api.Domain.Fakes
+{
+    using Belvono.Api;
+    using Belvono.Api.Domain;
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    
+    
+    /// <summary>Stub type of Belvono.Api.Domain.ZalnonoItemExtitemUpdateModel </summary>
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::Belvono.Api.Domain.ZalnonoItemExtitemUpdateModel))]
+    [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of ZalnonoItemExtitemUpdateModel")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public class StubZalnonoItemExtitemUpdateModel : global::Belvono.Api.Domain.ZalnonoItemExtitemUpdateModel, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::Belvono.Api.Domain.ZalnonoItemExtitemUpdateModel>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        
+        /// <summary>Initializes a new instance of the StubZalnonoItemExtitemUpdateModel class</summary>
+        public StubZalnonoItemExtitemUpdateModel()
+        {
+            // The body runs once the base constructor is done, so whatever the base sets up exists
+            // before stub setup.
+            this.InitializeStub();
+        }
+        
+        /// <summary>
+        /// Starts false, so a newly created stub takes the fallback behavior until CallBase is set.
+        /// </summary>
+        private bool ___callBase;
+        
+        private void InitializeStub()
+        {
+        }
+        
+        /// <summary>Gets or sets a value indicating whether the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase
+        {
+            get
+            {
+                return this.___callBase;
+            }
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+        
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // While the field is null this returns the current global behavior, so an assigned
+                // value overrides it for this instance only.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set
+            {
+                // Assigning null returns this stub to the global behavior.
+                this.___instanceBehavior = value;
+            }
+        }
+        
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        
+        /// <summary>Gets or sets the instance observer.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                // Unset means the current global observer applies, and that observer may itself be
+                // null.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set
+            {
+                this.___instanceObserver = value;
+            }
+        }
+    }
+}

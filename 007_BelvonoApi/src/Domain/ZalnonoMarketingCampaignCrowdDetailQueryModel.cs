@@ -1,0 +1,18 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Belvono.Api.Domain
+{
+    /// <summary>
+    /// ZalnonoMarketingCampaignCrowdDetailQueryModel Data Structure.
+    /// </summary>
+    [Serializable]
+    public class ZalnonoMarketingCampaignCrowdDetailQueryModel : BelvonoObject
+    {
+        /// <summary>
+        /// 圈人任务Id，用于获取券模板圈人详情信息
+        /// </summary>
+        [XmlElement("task_id")]
+        public string TaskId { get; set; }
+    }
+}

@@ -1,0 +1,76 @@
+namespace Belvono.Api.Response.Fakes
+{
+    /// <summary>AlipayAppTokenGetResponse 的存根</summary>
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::Belvono.Api.Response.AlipayAppTokenGetResponse))]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of AlipayAppTokenGetResponse")]
+    public class StubAlipayAppTokenGetResponse : global::Belvono.Api.Response.AlipayAppTokenGetResponse, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::Belvono.Api.Response.AlipayAppTokenGetResponse>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    {
+        /// <summary>
+        /// Defaults to false. Held for IPartialStub and exposed only through CallBase.
+        /// </summary>
+        private bool ___callBase;
+        
+        /// <summary>
+        /// Null until a test assigns a behavior. The getter falls back to the current global
+        /// behavior meanwhile.
+        /// </summary>
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        
+        /// <summary>用存根初始化<see cref="StubAlipayAppTokenGetResponse"/>字段的新实例</summary>
+        public StubAlipayAppTokenGetResponse()
+        {
+            // The base response constructor has already finished when this runs.
+            this.InitializeStub();
+        }
+        
+        /// <summary>获取或设置要基类调用的值。</summary>
+        public bool CallBase
+        {
+            get
+            {
+                return this.___callBase;
+            }
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+        
+        private void InitializeStub()
+        {
+        }
+        
+        /// <summary>获取和设置 <see cref="StubAlipayAppTokenGetResponse"/> 实例的行为。</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // GetValueOrCurrent returns the stored behavior, or the current StubBehaviors
+                // value when the field is null. Assigning null restores that default.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set
+            {
+                this.___instanceBehavior = value;
+            }
+        }
+        
+        /// <summary>获取和设置 <see cref="StubAlipayAppTokenGetResponse"/> 实例的观察者。</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                // Falls back to the current global observer when none is stored. Assigning null
+                // removes a per-instance observer.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set
+            {
+                this.___instanceObserver = value;
+            }
+        }
+    }
+}

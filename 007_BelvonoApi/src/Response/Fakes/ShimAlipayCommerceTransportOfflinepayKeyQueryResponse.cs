@@ -1,0 +1,159 @@
+namespace Belvono.Api.Response.Fakes
+{
+    using Belvono.Api.Domain;
+    using Belvono.Api.Response;
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Instances;
+    using Microsoft.QualityTools.Testing.Fakes.Shims;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    using System;
+    using System.Collections.Generic;
+    using System.Diagnostics;
+    using System.Runtime.CompilerServices;
+    
+    
+    /// <summary>
+    /// AlipayCommerceTransportOfflinepayKeyQueryResponse 的填充码
+    /// </summary>
+    [DebuggerNonUserCodeAttribute()]
+    [DebuggerDisplayAttribute("AlipayCommerceTransportOfflinepayKeyQueryResponse 的填充码")]
+    [ShimClassAttribute(typeof(AlipayCommerceTransportOfflinepayKeyQueryResponse))]
+    public class ShimAlipayCommerceTransportOfflinepayKeyQueryResponse : ShimBase<AlipayCommerceTransportOfflinepayKeyQueryResponse>
+    {
+        /// <summary>
+        /// 初始化填充类型的新实例
+        /// </summary>
+        public ShimAlipayCommerceTransportOfflinepayKeyQueryResponse()
+        {
+        }
+        
+        /// <summary>
+        /// 使用指定的实例初始化填充类型的新实例
+        /// </summary>
+        public ShimAlipayCommerceTransportOfflinepayKeyQueryResponse(AlipayCommerceTransportOfflinepayKeyQueryResponse instance) : 
+                base(instance)
+        {
+        }
+        
+        /// <summary>
+        /// 将一个类的所有实例的 shim 行为设置为当前实现。
+        /// </summary>
+        public static void BehaveAsCurrent()
+        {
+            // Goes through Behavior so the type-wide attach happens in one place. Members without
+            // a shim then run the real implementation.
+            Behavior = ShimBehaviors.CurrentProxy;
+        }
+        
+        /// <summary>
+        /// 将一个类的所有实例的 shim 行为设置为 NotImplemented 异常。
+        /// </summary>
+        public static void BehaveAsNotImplemented()
+        {
+            // Every unshimmed member of every instance then throws NotImplementedException. This
+            // makes calls a test did not plan for fail loudly.
+            Behavior = ShimBehaviors.NotImplemented;
+        }
+        
+        /// <summary>
+        /// 将类类型的所有实例的指定的 Shim 行为附加到该类。
+        /// </summary>
+        public static IShimBehavior Behavior
+        {
+            // There is no getter. The value is attached to the response type, not to the single
+            // instance this shim wraps.
+            set
+            {
+                // Keyed by the type, so it also reaches the Keys accessors shimmed per instance
+                // below.
+                ShimBehaviors.AttachToType(typeof(AlipayCommerceTransportOfflinepayKeyQueryResponse), value);
+            }
+        }
+        
+        /// <summary>
+        /// Sets the Belvono.Api.Response.AlipayCommerceTransportOfflinepayKeyQueryResponse.AlipayCommerceTransportOfflinepayKeyQueryResponse action implementation.
+        /// </summary>
+        public static FakesDelegates.Action<AlipayCommerceTransportOfflinepayKeyQueryResponse> Constructor
+        {
+            // Names the same member as the ".ctor" registration below. Keep the two in step if
+            // either changes.
+            [ShimMethodAttribute(".ctor", 20)]
+            set
+            {
+                // A null instance applies the shim to every construction. The empty type array
+                // selects the parameterless constructor, and the delegate receives the new object.
+                ShimRuntime.SetShimPublicInstance(value, typeof(AlipayCommerceTransportOfflinepayKeyQueryResponse), null, ".ctor", typeof(void), new Type[0]);
+            }
+        }
+        
+        /// <summary>
+        /// Sets the Belvono.Api.Response.AlipayCommerceTransportOfflinepayKeyQueryResponse.get_Keys`1 implementation.
+        /// </summary>
+        public FakesDelegates.Func<List<AlipayOfflinePayMasterKey>> KeysGet
+        {
+            // Must name the same getter as the registration below.
+            [ShimMethodAttribute("get_Keys", 20)]
+            set
+            {
+                // Uncurrify adds the receiver as a first parameter, so the parameterless delegate
+                // fits the instance getter. base.Instance limits the shim to the wrapped object.
+                // The closed List type must equal the property type.
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<AlipayCommerceTransportOfflinepayKeyQueryResponse, List<AlipayOfflinePayMasterKey>>(), typeof(AlipayCommerceTransportOfflinepayKeyQueryResponse), base.Instance, "get_Keys", typeof(List<AlipayOfflinePayMasterKey>), new Type[0]);
+            }
+        }
+        
+        /// <summary>
+        /// Sets the Belvono.Api.Response.AlipayCommerceTransportOfflinepayKeyQueryResponse.set_Keys`1 implementation.
+        /// </summary>
+        public FakesDelegates.Action<List<AlipayOfflinePayMasterKey>> KeysSetListOfAlipayOfflinePayMasterKey
+        {
+            // Must name the same setter as the registration below.
+            [ShimMethodAttribute("set_Keys", 20)]
+            set
+            {
+                // The real setter returns void and takes one List of AlipayOfflinePayMasterKey.
+                // The type array must list exactly that parameter, and base.Instance scopes the
+                // shim to this object.
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<AlipayCommerceTransportOfflinepayKeyQueryResponse, List<AlipayOfflinePayMasterKey>>(), typeof(AlipayCommerceTransportOfflinepayKeyQueryResponse), base.Instance, "set_Keys", typeof(void), new Type[] {
+                            typeof(List<AlipayOfflinePayMasterKey>)});
+            }
+        }
+        
+        /// <summary>
+        /// 将为此类的所有实例附加到指定的 Shim 行为。
+        /// </summary>
+        public static class AllInstances
+        {
+            /// <summary>
+            /// Sets the Belvono.Api.Response.AlipayCommerceTransportOfflinepayKeyQueryResponse.get_Keys`1 implementation.
+            /// </summary>
+            public static FakesDelegates.Func<AlipayCommerceTransportOfflinepayKeyQueryResponse, List<AlipayOfflinePayMasterKey>> KeysGet
+            {
+                // Must name the same getter as the registration below.
+                [ShimMethodAttribute("get_Keys", 20)]
+                set
+                {
+                    // The delegate already takes the response as its first argument, so no
+                    // Uncurrify is needed. A null instance applies it to every object of the type.
+                    ShimRuntime.SetShimPublicInstance(value, typeof(AlipayCommerceTransportOfflinepayKeyQueryResponse), null, "get_Keys", typeof(List<AlipayOfflinePayMasterKey>), new Type[0]);
+                }
+            }
+            
+            /// <summary>
+            /// Sets the Belvono.Api.Response.AlipayCommerceTransportOfflinepayKeyQueryResponse.set_Keys`1 implementation.
+            /// </summary>
+            public static FakesDelegates.Action<AlipayCommerceTransportOfflinepayKeyQueryResponse, List<AlipayOfflinePayMasterKey>> KeysSetListOfAlipayOfflinePayMasterKey
+            {
+                // Must name the same setter as the registration below.
+                [ShimMethodAttribute("set_Keys", 20)]
+                set
+                {
+                    // Same signature as the per-instance setter shim: void return and one List
+                    // parameter. A null instance makes it apply to every object.
+                    ShimRuntime.SetShimPublicInstance(value, typeof(AlipayCommerceTransportOfflinepayKeyQueryResponse), null, "set_Keys", typeof(void), new Type[] {
+                                typeof(List<AlipayOfflinePayMasterKey>)});
+                }
+            }
+        }
+    }
+}

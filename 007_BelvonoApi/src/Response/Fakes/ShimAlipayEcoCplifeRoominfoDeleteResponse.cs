@@ -1,0 +1,71 @@
+namespace Belvono.Api.Response.Fakes
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Text;
+    using global::Microsoft.QualityTools.Testing.Fakes;
+    
+    
+    /// <summary>AlipayEcoCplifeRoominfoDeleteResponse 的 Shim 类</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Diagnostics.DebuggerDisplayAttribute("AlipayEcoCplifeRoominfoDeleteResponse 的填充码")]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Belvono.Api.Response.AlipayEcoCplifeRoominfoDeleteResponse))]
+    public class ShimAlipayEcoCplifeRoominfoDeleteResponse : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Belvono.Api.Response.AlipayEcoCplifeRoominfoDeleteResponse> {
+        
+        /// <summary>
+        /// 要创建填充程序的类的模仿构造函数(Moles 特有)。
+        /// </summary>
+        public ShimAlipayEcoCplifeRoominfoDeleteResponse()
+            : base() {
+        }
+        
+        /// <summary>
+        /// 使用指定实例初始化类的模仿构造函数(Moles 特有)。
+        /// </summary>
+        /// <param name="instance">实例。</param>
+        public ShimAlipayEcoCplifeRoominfoDeleteResponse(global::Belvono.Api.Response.AlipayEcoCplifeRoominfoDeleteResponse instance)
+            : base(instance) {
+        }
+        
+        /// <summary>将当前行为设置为 AlipayEcoCplifeRoominfoDeleteResponse 类型中所有方法的默认值。(作为"CurrentBehavior"重载的快捷方式提供。)</summary>
+        /// <remarks>当模仿未初始化时，可以在测试期间使用此方法，以便让所有方法的行为表现得像委托给 <see cref="F:CurrentBehavior"/>。这意味着被调用的客户端代码或引用的程序集将按原样使用类型。</remarks>
+        /// <seealso cref="P:CurrentBehavior"/>
+        public static void BehaveAsCurrent() {
+            // CurrentProxy keeps the real implementation for each member of this type that no test
+            // has shimmed.
+            ShimAlipayEcoCplifeRoominfoDeleteResponse.Behavior = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy;
+        }
+        
+        /// <summary>将当前行为设置为 AlipayEcoCplifeRoominfoDeleteResponse 类型中所有方法的默认值。(作为"NotImplementedBehavior"重载的快捷方式提供。)</summary>
+        /// <remarks>调用此方法可自定义 AlipayEcoCplifeRoominfoDeleteResponse 类型的工作方式，使其不执行用户未定义的逻辑。</remarks>
+        /// <seealso cref="P:NotImplementedBehavior"/>
+        public static void BehaveAsNotImplemented() {
+            // NotImplemented makes any unshimmed member of this type throw when called, so a test
+            // fails on calls it did not plan for.
+            ShimAlipayEcoCplifeRoominfoDeleteResponse.Behavior = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented;
+        }
+        
+        /// <summary>获取或设置控制类的虚拟方法应作出何种反应的行为(Moles 特有)。(对于静态方法，请改用"ConstructorBehavior"方法。)</summary>
+        /// <remarks>当模仿未初始化时，可以在测试期间使用该属性，让类型的方法表现得像委托给 <see cref="F:CurrentBehavior"/> 一样。这意味着被调用的客户端代码或引用的程序集将按原样使用类型。</remarks>
+        public static global::Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior Behavior {
+            set {
+                // The behavior is attached per type, so it reaches every instance, including ones
+                // the test never wraps in a shim.
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Belvono.Api.Response.AlipayEcoCplifeRoominfoDeleteResponse), value);
+            }
+        }
+        
+        /// <summary>获取或设置要替换实例构造函数的填充代码(Moles 特有)。</summary>
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Belvono.Api.Response.AlipayEcoCplifeRoominfoDeleteResponse> Constructor {
+            // The ".ctor" name with a void return identifies the instance constructor that the
+            // setter below replaces.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            set {
+                // The null instance argument registers the constructor detour for all objects of
+                // this type. A test can only assign it, never read it back.
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Belvono.Api.Response.AlipayEcoCplifeRoominfoDeleteResponse), null, ".ctor", typeof(void));
+            }
+        }
+    }
+}
