@@ -243,10 +243,11 @@ const methods = {
     return ok(Object.assign({ trigger_result: 'true', prize_amount: yuan(prize), repeat_trigger_flag: 'N' }, fields));
   },
 
+  // The merchant's campaigns, newest first.
   'alipay.marketing.campaign.cash.list.query'(biz, params) {
     const size = Number(biz.page_size || 10), index = Number(biz.page_index || 1);
     if (!Number.isInteger(size) || size <= 0 || !Number.isInteger(index) || index <= 0) return invalid('page_size, page_index');
-    const all = [...campaigns.values()].filter(c => c.app_id === params.app_id && (!biz.camp_status || c.camp_status === text(biz.camp_status)));
+    const all = [...campaigns.values()].reverse().filter(c => c.app_id === params.app_id && (!biz.camp_status || c.camp_status === text(biz.camp_status)));
     return ok({ camp_list: all.slice((index - 1) * size, index * size).map(campaignInfo), page_index: String(index),
       page_size: String(size), total_size: String(all.length) });
   },
