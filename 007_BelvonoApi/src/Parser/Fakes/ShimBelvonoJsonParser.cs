@@ -89,14 +89,14 @@ namespace Belvono.Api.Parser.Fakes {
         /// <remarks>
         /// EncryptSourceData(IBelvonoRequest&lt;T&gt; request, String appId, String signType, String charset, String sourceData)
         /// </remarks>
-        public FakesDelegates.Func<global::Belvono.Api.Request.IBelvonoRequest<T>, System.String, System.String, System.String, System.String, System.String> EncryptSourceDataIBelvonoRequestOfT0StringStringStringString {
+        public FakesDelegates.Func<global::Belvono.Api.IBelvonoRequest<T>, System.String, System.String, System.String, System.String, System.String> EncryptSourceDataIBelvonoRequestOfT0StringStringStringString {
             [ShimMethod("EncryptSourceData", 20)]
             set {
                 // The five Type entries follow the declared parameter order: request, appId,
                 // signType, charset, sourceData. Reordering them, even among the four strings,
                 // still matches, but the delegate's arguments would then be misread by position.
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify(value), typeof(global::Belvono.Api.Parser.BelvonoJsonParser<T>), this.Instance, "EncryptSourceData", typeof(string), new Type[] {
-                            typeof(global::Belvono.Api.Request.IBelvonoRequest<T>),
+                            typeof(global::Belvono.Api.IBelvonoRequest<T>),
                             typeof(string),
                             typeof(string),
                             typeof(string),
@@ -129,13 +129,13 @@ namespace Belvono.Api.Parser.Fakes {
         /// <remarks>
         /// GetSignItem(IBelvonoRequest&lt;T&gt; request, String objName)
         /// </remarks>
-        public FakesDelegates.Func<global::Belvono.Api.Request.IBelvonoRequest<T>, System.String, global::Belvono.Api.SignItem> GetSignItemIBelvonoRequestOfT0String {
+        public FakesDelegates.Func<global::Belvono.Api.IBelvonoRequest<T>, System.String, global::Belvono.Api.SignItem> GetSignItemIBelvonoRequestOfT0String {
             [ShimMethod("GetSignItem", 20)]
             set {
                 // Returns a SignItem. The request parameter is IBelvonoRequest<T> for this T, so
                 // a shim set for one response type does not apply to another.
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify(value), typeof(global::Belvono.Api.Parser.BelvonoJsonParser<T>), this.Instance, "GetSignItem", typeof(global::Belvono.Api.SignItem), new Type[] {
-                            typeof(global::Belvono.Api.Request.IBelvonoRequest<T>),
+                            typeof(global::Belvono.Api.IBelvonoRequest<T>),
                             typeof(string)});
             }
         }
@@ -146,13 +146,13 @@ namespace Belvono.Api.Parser.Fakes {
         /// <remarks>
         /// GetSignSourceData(IBelvonoRequest&lt;T&gt; request, String objName)
         /// </remarks>
-        public static FakesDelegates.Func<global::Belvono.Api.Request.IBelvonoRequest<T>, System.String, System.String> GetSignSourceDataIBelvonoRequestOfT0String {
+        public static FakesDelegates.Func<global::Belvono.Api.IBelvonoRequest<T>, System.String, System.String> GetSignSourceDataIBelvonoRequestOfT0String {
             [ShimMethod("GetSignSourceData", 40)]
             set {
                 // GetSignSourceData takes the same two arguments as GetSignItem, but it is static
                 // and non-public, so it is registered without an instance.
                 ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Belvono.Api.Parser.BelvonoJsonParser<T>), "GetSignSourceData", typeof(global::System.String), new Type[] {
-                            typeof(global::Belvono.Api.Request.IBelvonoRequest<T>),
+                            typeof(global::Belvono.Api.IBelvonoRequest<T>),
                             typeof(string)});
             }
         }
@@ -253,13 +253,13 @@ namespace Belvono.Api.Parser.Fakes {
             /// <remarks>
             /// EncryptSourceData(IBelvonoRequest&lt;T&gt; request, String appId, String signType, String charset, String sourceData)
             /// </remarks>
-            public static FakesDelegates.Func<global::Belvono.Api.Parser.BelvonoJsonParser<T>, global::Belvono.Api.Request.IBelvonoRequest<T>, System.String, System.String, System.String, System.String, System.String> EncryptSourceDataIBelvonoRequestOfT0StringStringStringString {
+            public static FakesDelegates.Func<global::Belvono.Api.Parser.BelvonoJsonParser<T>, global::Belvono.Api.IBelvonoRequest<T>, System.String, System.String, System.String, System.String, System.String> EncryptSourceDataIBelvonoRequestOfT0StringStringStringString {
                 [ShimMethod("EncryptSourceData", 20)]
                 set {
                     // For AllInstances the parser instance comes first in the delegate, ahead of
                     // the five declared parameters, but it is not listed in the Type array.
                     ShimRuntime.SetShimPublicInstance(value, typeof(global::Belvono.Api.Parser.BelvonoJsonParser<T>), null, "EncryptSourceData", typeof(string), new Type[] {
-                                typeof(global::Belvono.Api.Request.IBelvonoRequest<T>),
+                                typeof(global::Belvono.Api.IBelvonoRequest<T>),
                                 typeof(string),
                                 typeof(string),
                                 typeof(string),
@@ -273,11 +273,11 @@ namespace Belvono.Api.Parser.Fakes {
             /// <remarks>
             /// GetSignItem(IBelvonoRequest&lt;T&gt; request, String objName)
             /// </remarks>
-            public static FakesDelegates.Func<global::Belvono.Api.Parser.BelvonoJsonParser<T>, global::Belvono.Api.Request.IBelvonoRequest<T>, System.String, global::Belvono.Api.SignItem> GetSignItemIBelvonoRequestOfT0String {
+            public static FakesDelegates.Func<global::Belvono.Api.Parser.BelvonoJsonParser<T>, global::Belvono.Api.IBelvonoRequest<T>, System.String, global::Belvono.Api.SignItem> GetSignItemIBelvonoRequestOfT0String {
                 [ShimMethod("GetSignItem", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(global::Belvono.Api.Parser.BelvonoJsonParser<T>), null, "GetSignItem", typeof(global::Belvono.Api.SignItem), new Type[] {
-                                typeof(global::Belvono.Api.Request.IBelvonoRequest<T>),
+                                typeof(global::Belvono.Api.IBelvonoRequest<T>),
                                 typeof(string)});
                 }
             }

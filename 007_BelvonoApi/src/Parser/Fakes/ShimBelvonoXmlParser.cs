@@ -100,7 +100,7 @@ namespace Belvono.Api.Parser.Fakes {
         /// <summary>
         /// 设置 BelvonoXmlParser`1.EncryptSourceData(IBelvonoRequest`1,String,String,String,String) 的实例行为。
         /// </summary>
-        public FakesDelegates.Func<Belvono.Api.Request.IBelvonoRequest<T>, string, string, string, string, string> EncryptSourceDataIBelvonoRequestOfT0StringStringStringString
+        public FakesDelegates.Func<Belvono.Api.IBelvonoRequest<T>, string, string, string, string, string> EncryptSourceDataIBelvonoRequestOfT0StringStringStringString
 {
             [ShimMethodAttribute("EncryptSourceData", BindingFlags.Instance | BindingFlags.Public)]
             set {
@@ -110,9 +110,9 @@ namespace Belvono.Api.Parser.Fakes {
                 // strings), or no method matches.
                 ShimRuntime
                     .SetShimPublicInstance(
-                    FakesExtensions.Uncurrify<global::Belvono.Api.Parser.BelvonoXmlParser<T>, global::Belvono.Api.Request.IBelvonoRequest<T>, string, string, string, string, string>(value),
+                    FakesExtensions.Uncurrify<global::Belvono.Api.Parser.BelvonoXmlParser<T>, global::Belvono.Api.IBelvonoRequest<T>, string, string, string, string, string>(value),
                     typeof(global::Belvono.Api.Parser.BelvonoXmlParser<T>), this.Instance, "EncryptSourceData", typeof(string), new Type[] {
-                        typeof(global::Belvono.Api.Request.IBelvonoRequest<T>),
+                        typeof(global::Belvono.Api.IBelvonoRequest<T>),
                         typeof(string),
                         typeof(string),
                         typeof(string),
@@ -138,14 +138,14 @@ namespace Belvono.Api.Parser.Fakes {
         /// <summary>
         /// 设置 BelvonoXmlParser`1.GetSignItem(IBelvonoRequest`1,String) 的实例行为。
         /// </summary>
-        public FakesDelegates.Func<Belvono.Api.Request.IBelvonoRequest<T>, string, Belvono.Api.SignItem> GetSignItemIBelvonoRequestOfT0String {
+        public FakesDelegates.Func<Belvono.Api.IBelvonoRequest<T>, string, Belvono.Api.SignItem> GetSignItemIBelvonoRequestOfT0String {
             [ShimMethodAttribute("GetSignItem", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 ShimRuntime
                     .SetShimPublicInstance(
-                    FakesExtensions.Uncurrify<global::Belvono.Api.Parser.BelvonoXmlParser<T>, global::Belvono.Api.Request.IBelvonoRequest<T>, string, global::Belvono.Api.SignItem>(value),
+                    FakesExtensions.Uncurrify<global::Belvono.Api.Parser.BelvonoXmlParser<T>, global::Belvono.Api.IBelvonoRequest<T>, string, global::Belvono.Api.SignItem>(value),
                     typeof(global::Belvono.Api.Parser.BelvonoXmlParser<T>), this.Instance, "GetSignItem", typeof(global::Belvono.Api.SignItem), new Type[] {
-                        typeof(global::Belvono.Api.Request.IBelvonoRequest<T>),
+                        typeof(global::Belvono.Api.IBelvonoRequest<T>),
                         typeof(string)});
             }
         }
@@ -153,7 +153,7 @@ namespace Belvono.Api.Parser.Fakes {
         /// <summary>
         /// 设置 BelvonoXmlParser`1.GetSignSourceData(IBelvonoRequest`1,String) 的静态行为。
         /// </summary>
-        public static FakesDelegates.Func<Belvono.Api.Request.IBelvonoRequest<T>, string, string> GetSignSourceDataIBelvonoRequestOfT0String {
+        public static FakesDelegates.Func<Belvono.Api.IBelvonoRequest<T>, string, string> GetSignSourceDataIBelvonoRequestOfT0String {
             [ShimMethodAttribute("GetSignSourceData", BindingFlags.Static | BindingFlags.NonPublic)]
             set {
                 // Static, so there is no instance to filter on. Every call to this method for this
@@ -161,7 +161,7 @@ namespace Belvono.Api.Parser.Fakes {
                 ShimRuntime
                     .SetShimNonPublicStatic(
                     value, typeof(global::Belvono.Api.Parser.BelvonoXmlParser<T>), "GetSignSourceData", typeof(string), new Type[] {
-                        typeof(global::Belvono.Api.Request.IBelvonoRequest<T>),
+                        typeof(global::Belvono.Api.IBelvonoRequest<T>),
                         typeof(string)});
             }
         }
@@ -233,7 +233,7 @@ namespace Belvono.Api.Parser.Fakes {
             /// <summary>
             /// 设置 BelvonoXmlParser`1.EncryptSourceData(IBelvonoRequest`1,String,String,String,String) 的实例行为。
             /// </summary>
-            public static FakesDelegates.Func<global::Belvono.Api.Parser.BelvonoXmlParser<T>, Belvono.Api.Request.IBelvonoRequest<T>, string, string, string, string, string> EncryptSourceDataIBelvonoRequestOfT0StringStringStringString {
+            public static FakesDelegates.Func<global::Belvono.Api.Parser.BelvonoXmlParser<T>, Belvono.Api.IBelvonoRequest<T>, string, string, string, string, string> EncryptSourceDataIBelvonoRequestOfT0StringStringStringString {
                 // Unlike the instance-bound property, this delegate takes the parser as its first
                 // argument. The null instance makes it cover every BelvonoXmlParser<T> for this T.
                 [ShimMethodAttribute("EncryptSourceData", BindingFlags.Instance | BindingFlags.Public)]
@@ -241,7 +241,7 @@ namespace Belvono.Api.Parser.Fakes {
                     ShimRuntime
                         .SetShimPublicInstance(
                         value, typeof(global::Belvono.Api.Parser.BelvonoXmlParser<T>), null, "EncryptSourceData", typeof(string), new Type[] {
-                        typeof(global::Belvono.Api.Request.IBelvonoRequest<T>),
+                        typeof(global::Belvono.Api.IBelvonoRequest<T>),
                         typeof(string),
                         typeof(string),
                         typeof(string),
@@ -265,13 +265,13 @@ namespace Belvono.Api.Parser.Fakes {
             /// <summary>
             /// 设置 BelvonoXmlParser`1.GetSignItem(IBelvonoRequest`1,String) 的实例行为。
             /// </summary>
-            public static FakesDelegates.Func<global::Belvono.Api.Parser.BelvonoXmlParser<T>, Belvono.Api.Request.IBelvonoRequest<T>, string, Belvono.Api.SignItem> GetSignItemIBelvonoRequestOfT0String {
+            public static FakesDelegates.Func<global::Belvono.Api.Parser.BelvonoXmlParser<T>, Belvono.Api.IBelvonoRequest<T>, string, Belvono.Api.SignItem> GetSignItemIBelvonoRequestOfT0String {
                 [ShimMethodAttribute("GetSignItem", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     ShimRuntime
                         .SetShimPublicInstance(
                         value, typeof(global::Belvono.Api.Parser.BelvonoXmlParser<T>), null, "GetSignItem", typeof(global::Belvono.Api.SignItem), new Type[] {
-                        typeof(global::Belvono.Api.Request.IBelvonoRequest<T>),
+                        typeof(global::Belvono.Api.IBelvonoRequest<T>),
                         typeof(string)});
                 }
             }

@@ -297,10 +297,10 @@ namespace Belvono.Api.Parser.Fakes {
     [StubClassAttribute(typeof(global::Belvono.Api.Parser.IBelvonoParser<>))]
     public class StubIBelvonoParser<T> : StubBase<global::Belvono.Api.Parser.IBelvonoParser<T>>, global::Belvono.Api.Parser.IBelvonoParser<T> where T : Belvono.Api.BelvonoResponse {
         /// <summary>Sets the stub of String EncryptSourceData(IBelvonoRequest`1 request, String body, String encryptType, String encryptKey, String charset)</summary>
-        public FakesDelegates.Func<global::Belvono.Api.Request.IBelvonoRequest<T>, string, string, string, string, string> EncryptSourceDataIBelvonoRequestOfT0StringStringStringString;
+        public FakesDelegates.Func<global::Belvono.Api.IBelvonoRequest<T>, string, string, string, string, string> EncryptSourceDataIBelvonoRequestOfT0StringStringStringString;
         
         /// <summary>Sets the stub of SignItem GetSignItem(IBelvonoRequest`1 request, String responseBody)</summary>
-        public FakesDelegates.Func<global::Belvono.Api.Request.IBelvonoRequest<T>, string, global::Belvono.Api.SignItem> GetSignItemIBelvonoRequestOfT0String;
+        public FakesDelegates.Func<global::Belvono.Api.IBelvonoRequest<T>, string, global::Belvono.Api.SignItem> GetSignItemIBelvonoRequestOfT0String;
         
         /// <summary>Sets the stub of T Parse(String body, String charset)</summary>
         public FakesDelegates.Func<string, string, T> ParseStringString;
@@ -313,7 +313,7 @@ namespace Belvono.Api.Parser.Fakes {
         /// Explicit implementation: a test must call this through an IBelvonoParser&lt;T&gt; reference,
         /// because the stub's own class type exposes no EncryptSourceData member.
         /// </summary>
-        string global::Belvono.Api.Parser.IBelvonoParser<T>.EncryptSourceData(global::Belvono.Api.Request.IBelvonoRequest<T> request, string body, string encryptType, string encryptKey, string charset) {
+        string global::Belvono.Api.Parser.IBelvonoParser<T>.EncryptSourceData(global::Belvono.Api.IBelvonoRequest<T> request, string body, string encryptType, string encryptKey, string charset) {
             // The observer is told first, before the delegate or the fallback runs, so the call is
             // recorded even if either of those throws. A null observer means the call is not
             // recorded.
@@ -321,12 +321,12 @@ namespace Belvono.Api.Parser.Fakes {
             if ((object)observer != null) {
                 // The cast is needed to reach the explicit member. The observer gets a delegate
                 // naming that member plus the unchanged arguments.
-                FakesDelegates.Func<global::Belvono.Api.Request.IBelvonoRequest<T>, string, string, string, string, string> observed = new FakesDelegates.Func<global::Belvono.Api.Request.IBelvonoRequest<T>, string, string, string, string, string>(((IBelvonoParser<T>)this).EncryptSourceData);
+                FakesDelegates.Func<global::Belvono.Api.IBelvonoRequest<T>, string, string, string, string, string> observed = new FakesDelegates.Func<global::Belvono.Api.IBelvonoRequest<T>, string, string, string, string, string>(((IBelvonoParser<T>)this).EncryptSourceData);
                 observer.Enter(typeof(global::Belvono.Api.Parser.IBelvonoParser<T>), observed, request, body, encryptType, encryptKey, charset);
             }
             // The field is copied to a local so that resetting it to null between the check and
             // the call cannot cause a NullReferenceException.
-            FakesDelegates.Func<global::Belvono.Api.Request.IBelvonoRequest<T>, string, string, string, string, string> func = this.EncryptSourceDataIBelvonoRequestOfT0StringStringStringString;
+            FakesDelegates.Func<global::Belvono.Api.IBelvonoRequest<T>, string, string, string, string, string> func = this.EncryptSourceDataIBelvonoRequestOfT0StringStringStringString;
             if ((object)func != null) {
                 return func(request, body, encryptType, encryptKey, charset);
             }
@@ -339,16 +339,16 @@ namespace Belvono.Api.Parser.Fakes {
             }
         }
         
-        global::Belvono.Api.SignItem global::Belvono.Api.Parser.IBelvonoParser<T>.GetSignItem(global::Belvono.Api.Request.IBelvonoRequest<T> request, string responseBody) {
+        global::Belvono.Api.SignItem global::Belvono.Api.Parser.IBelvonoParser<T>.GetSignItem(global::Belvono.Api.IBelvonoRequest<T> request, string responseBody) {
             // Same order as EncryptSourceData: observer first, then the delegate, then the
             // instance behavior.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                FakesDelegates.Func<global::Belvono.Api.Request.IBelvonoRequest<T>, string, global::Belvono.Api.SignItem> observed = new FakesDelegates.Func<global::Belvono.Api.Request.IBelvonoRequest<T>, string, global::Belvono.Api.SignItem>(((IBelvonoParser<T>)this).GetSignItem);
+                FakesDelegates.Func<global::Belvono.Api.IBelvonoRequest<T>, string, global::Belvono.Api.SignItem> observed = new FakesDelegates.Func<global::Belvono.Api.IBelvonoRequest<T>, string, global::Belvono.Api.SignItem>(((IBelvonoParser<T>)this).GetSignItem);
                 observer.Enter(typeof(global::Belvono.Api.Parser.IBelvonoParser<T>), observed, request, responseBody);
             }
             // Read into a local for the same reason as in EncryptSourceData.
-            FakesDelegates.Func<global::Belvono.Api.Request.IBelvonoRequest<T>, string, global::Belvono.Api.SignItem> func = this.GetSignItemIBelvonoRequestOfT0String;
+            FakesDelegates.Func<global::Belvono.Api.IBelvonoRequest<T>, string, global::Belvono.Api.SignItem> func = this.GetSignItemIBelvonoRequestOfT0String;
             if ((object)func != null) {
                 return func(request, responseBody);
             }

@@ -5,7 +5,6 @@ namespace Jayrock.Json.Fakes
     /// JsonReaderBase 的填充码。
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.QualityTools.Testing.Fakes", "11.0.0.0")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.QualityTools.Testing.Fakes.Shims.ShimGeneratorOnCompile", "11.0.50727.1")]
     [global::System.Diagnostics.DebuggerDisplayAttribute("JsonReaderBase 的填充码")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Jayrock.Json.JsonReaderBase))]
