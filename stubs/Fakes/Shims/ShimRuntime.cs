@@ -55,9 +55,8 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                 throw new ArgumentNullException("shim");
             if (target == null)
                 throw new ArgumentNullException("target");
-            Type type = ShimmedType(shim);
-            foreach (Type face in type.GetInterfaces().Where(i => i.IsInstanceOfType(target)))
-                BindInterface(shim.Instance, type, face, target);
+            foreach (Type face in shim.Instance.GetType().GetInterfaces().Where(i => i.IsInstanceOfType(target)))
+                BindInterface(shim.Instance, face, target);
         }
 
         /// <summary>Sends the members of TInterface (and the interfaces it extends) on the shimmed object to target.</summary>
@@ -68,24 +67,22 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                 throw new ArgumentNullException("shim");
             if (target == null)
                 throw new ArgumentNullException("target");
-            BindInterface(bound.Instance, typeof(TInstance), typeof(TInterface), target);
+            BindInterface(bound.Instance, typeof(TInterface), target);
             foreach (Type face in typeof(TInterface).GetInterfaces())
-                BindInterface(bound.Instance, typeof(TInstance), face, target);
+                BindInterface(bound.Instance, face, target);
         }
 
-        private static void BindInterface(object instance, Type type, Type face, object target)
+        private static void BindInterface(object instance, Type face, object target)
         {
             ShimsContext.EnsureOpen();
-            InterfaceMapping map = type.GetInterfaceMap(face);
+            InterfaceMapping map = instance.GetType().GetInterfaceMap(face);
             for (int i = 0; i < map.InterfaceMethods.Length; i++)
-                if (!map.TargetMethods[i].ContainsGenericParameters && !map.TargetMethods[i].IsAbstract)
-                    Detours.Set(map.TargetMethods[i], instance, InterfaceForwarder.To(target, map.InterfaceMethods[i]));
-        }
-
-        private static Type ShimmedType(IShim shim)
-        {
-            ShimBase typed = shim as ShimBase;
-            return typed != null ? typed.ShimmedType : shim.Instance.GetType();
+            {
+                // A generic method has no code of its own until it is instantiated, so there is nothing to send on.
+                if (map.TargetMethods[i].IsGenericMethodDefinition)
+                    throw new NotSupportedException("Bind cannot send the generic method " + face.Name + "." + map.InterfaceMethods[i].Name + "; shim its instantiations one by one.");
+                Detours.Set(map.TargetMethods[i], instance, InterfaceForwarder.To(target, map.InterfaceMethods[i]));
+            }
         }
 
         private static void Set(object shim, Type type, object instance, bool isStatic, string name, Type returnType, Type[] parameterTypes, Type[] typeArguments)

@@ -1,9 +1,13 @@
 // Stand-in for the Microsoft Fakes runtime: the detours behind ShimRuntime, put in through
 // Lib.Harmony. A member that the JIT inlines into its caller is not reached by a detour: run
 // with `mono --optimize=-inline` or mark the member [MethodImpl(MethodImplOptions.NoInlining)].
+// A member of a generic instantiation over reference types shares its code with the others
+// unless mono runs with --optimize=-gshared; such a member is refused without it.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using HarmonyLib;
 using Microsoft.QualityTools.Testing.Fakes.ExceptionExtensions;
 using Microsoft.QualityTools.Testing.Fakes.Instances;
@@ -68,11 +72,44 @@ namespace Microsoft.QualityTools.Testing.Fakes.Instrumentation
 
         private static void Patch(MethodBase method)
         {
-            if (!patched.Add(method))
+            if (patched.Contains(method))
                 return;
+            if (SharesCode(method))
+                throw new NotSupportedException(method.DeclaringType + "." + method + " shares its code with the other instantiations over reference types,"
+                    + " so a detour would reach them all: run mono with --optimize=-gshared to shim it.");
+            patched.Add(method);
             MethodInfo info = method as MethodInfo;
             string prefix = info != null && info.ReturnType != typeof(void) ? "PrefixWithResult" : "PrefixVoid";
             harmony.Patch(method, new HarmonyMethod(typeof(Detours).GetMethod(prefix, BindingFlags.NonPublic | BindingFlags.Static)));
+        }
+
+        /// <summary>Whether method is an instantiation over reference types whose code Mono shares with the other such instantiations.</summary>
+        private static bool SharesCode(MethodBase method)
+        {
+            bool generic = method.IsGenericMethod || method.DeclaringType.IsGenericType;
+            if (!generic || !Array.Exists(method.DeclaringType.GetGenericArguments().Concat(method.IsGenericMethod ? method.GetGenericArguments() : Type.EmptyTypes).ToArray(), t => !t.IsValueType))
+                return false;
+            return GenericSharing.Enabled;
+        }
+
+        private static class GenericSharing
+        {
+            public static readonly bool Enabled = Probe();
+
+            private static bool Probe()
+            {
+                RuntimeMethodHandle a = typeof(Probe<object>).GetMethod("Name").MethodHandle;
+                RuntimeMethodHandle b = typeof(Probe<string>).GetMethod("Name").MethodHandle;
+                RuntimeHelpers.PrepareMethod(a);
+                RuntimeHelpers.PrepareMethod(b);
+                return a.GetFunctionPointer() == b.GetFunctionPointer();
+            }
+        }
+
+        private static class Probe<T>
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public static string Name() { return typeof(T).Name; }
         }
 
         private static bool TryReplace(MethodBase method, object instance, object[] args, out object result)
