@@ -4,7 +4,7 @@ namespace Belvono.Api.Domain.Fakes
     using System.Diagnostics;
     using System.Reflection;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Delegate = System.Delegate;
     

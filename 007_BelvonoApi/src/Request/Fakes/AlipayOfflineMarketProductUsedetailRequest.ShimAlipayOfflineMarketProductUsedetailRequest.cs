@@ -53,7 +53,7 @@ namespace Belvono.Api.Request.Fakes {
         /// AlipayOfflineMarketProductUsedetailResponse. A request for another response type does
         /// not match this signature.
         /// </summary>
-        public ShimAlipayOfflineMarketProductUsedetailRequest Bind(global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.AlipayOfflineMarketProductUsedetailResponse> target) {
+        public ShimAlipayOfflineMarketProductUsedetailRequest Bind(global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.AlipayOfflineMarketProductUsedetailResponse> target) {
             // A null target throws before anything is registered, so a failed call leaves no
             // partial binding.
             if ((object)target == null) {
@@ -62,7 +62,7 @@ namespace Belvono.Api.Request.Fakes {
             // After binding, calls made through the IBelvonoRequest interface on the shimmed object
             // are routed to target. A stub request can then supply all the interface members at
             // once instead of one property at a time.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Belvono.Api.Request.AlipayOfflineMarketProductUsedetailRequest, ShimAlipayOfflineMarketProductUsedetailRequest, global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.AlipayOfflineMarketProductUsedetailResponse>>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Belvono.Api.Request.AlipayOfflineMarketProductUsedetailRequest, ShimAlipayOfflineMarketProductUsedetailRequest, global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.AlipayOfflineMarketProductUsedetailResponse>>(this, target);
             // Returns this shim so that further setters can be chained onto the Bind call.
             return this;
         }

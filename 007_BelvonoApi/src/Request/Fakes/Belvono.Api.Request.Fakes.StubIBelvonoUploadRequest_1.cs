@@ -10,8 +10,8 @@ namespace Belvono.Api.Request.Fakes
     /// <summary>Stub type of Belvono.Api.Request.IBelvonoUploadRequest`1</summary>
     [DebuggerNonUserCode]
     [DebuggerDisplay("Stub of IBelvonoUploadRequest`1")]
-    [StubClass(typeof(global::Belvono.Api.Request.IBelvonoUploadRequest<>))]
-    public class StubIBelvonoUploadRequest<T> : StubBase<global::Belvono.Api.Request.IBelvonoUploadRequest<T>>, IBelvonoUploadRequest<T>, IBelvonoRequest<T> where T : Belvono.Api.BelvonoResponse
+    [StubClass(typeof(global::Belvono.Api.IBelvonoUploadRequest<>))]
+    public class StubIBelvonoUploadRequest<T> : StubBase<global::Belvono.Api.IBelvonoUploadRequest<T>>, IBelvonoUploadRequest<T>, IBelvonoRequest<T> where T : Belvono.Api.BelvonoResponse
     {
         /// <summary>Gets or sets the stub implementation delegate.</summary>
         public FakesDelegates.Func<string> GetApiName;
@@ -52,7 +52,7 @@ namespace Belvono.Api.Request.Fakes
         {
         }
         /// <summary>Sets the stub of IBelvonoRequest`1.GetApiName()</summary>
-        string global::Belvono.Api.Request.IBelvonoRequest<T>.GetApiName()
+        string global::Belvono.Api.IBelvonoRequest<T>.GetApiName()
         {
             // Every member here runs in the same order. First the observer is told, then the
             // delegate field runs if it is set, and otherwise the instance behavior is asked.
@@ -64,10 +64,10 @@ namespace Belvono.Api.Request.Fakes
                 // The cast selects the explicit interface method rather than the public field of
                 // the same name. The observer therefore gets a delegate for the interface member
                 // even while the field is null.
-                FakesDelegates.Func<string> ___observerDelegate = ((global::Belvono.Api.Request.IBelvonoRequest<T>)this).GetApiName;
+                FakesDelegates.Func<string> ___observerDelegate = ((global::Belvono.Api.IBelvonoRequest<T>)this).GetApiName;
                 // The declaring interface is passed with the delegate so recorded calls can be
                 // matched to IBelvonoRequest<T> members.
-                ___observer.Enter(typeof(global::Belvono.Api.Request.IBelvonoRequest<T>), ___observerDelegate);
+                ___observer.Enter(typeof(global::Belvono.Api.IBelvonoRequest<T>), ___observerDelegate);
             }
             // A delegate assigned to the field always wins. The instance behavior is consulted
             // only when the field is null.
@@ -79,15 +79,15 @@ namespace Belvono.Api.Request.Fakes
             return ___behavior.Result<StubIBelvonoUploadRequest<T>, string>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.GetApiName");
         }
         /// <summary>Sets the stub of IBelvonoRequest`1.GetApiVersion()</summary>
-        string global::Belvono.Api.Request.IBelvonoRequest<T>.GetApiVersion()
+        string global::Belvono.Api.IBelvonoRequest<T>.GetApiVersion()
         {
             var ___observer = ((IStubObservable)this).InstanceObserver;
             if (___observer != null)
             {
                 // Without the cast, the name would bind to the GetApiVersion field, which may be
                 // null.
-                FakesDelegates.Func<string> ___observerDelegate = ((global::Belvono.Api.Request.IBelvonoRequest<T>)this).GetApiVersion;
-                ___observer.Enter(typeof(global::Belvono.Api.Request.IBelvonoRequest<T>), ___observerDelegate);
+                FakesDelegates.Func<string> ___observerDelegate = ((global::Belvono.Api.IBelvonoRequest<T>)this).GetApiVersion;
+                ___observer.Enter(typeof(global::Belvono.Api.IBelvonoRequest<T>), ___observerDelegate);
             }
             // Assigning null back to GetApiVersion restores the behavior fallback for later calls.
             if (GetApiVersion != null)
@@ -96,13 +96,13 @@ namespace Belvono.Api.Request.Fakes
             return ___behavior.Result<StubIBelvonoUploadRequest<T>, string>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.GetApiVersion");
         }
         /// <summary>Sets the stub of IBelvonoRequest`1.GetBizModel()</summary>
-        Belvono.Api.BelvonoObject global::Belvono.Api.Request.IBelvonoRequest<T>.GetBizModel()
+        Belvono.Api.BelvonoObject global::Belvono.Api.IBelvonoRequest<T>.GetBizModel()
         {
             var ___observer = ((IStubObservable)this).InstanceObserver;
             if (___observer != null)
             {
-                FakesDelegates.Func<Belvono.Api.BelvonoObject> ___observerDelegate = ((global::Belvono.Api.Request.IBelvonoRequest<T>)this).GetBizModel;
-                ___observer.Enter(typeof(global::Belvono.Api.Request.IBelvonoRequest<T>), ___observerDelegate);
+                FakesDelegates.Func<Belvono.Api.BelvonoObject> ___observerDelegate = ((global::Belvono.Api.IBelvonoRequest<T>)this).GetBizModel;
+                ___observer.Enter(typeof(global::Belvono.Api.IBelvonoRequest<T>), ___observerDelegate);
             }
             if (GetBizModel != null)
                 return GetBizModel();
@@ -112,13 +112,13 @@ namespace Belvono.Api.Request.Fakes
             return ___behavior.Result<StubIBelvonoUploadRequest<T>, Belvono.Api.BelvonoObject>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.GetBizModel");
         }
         /// <summary>Sets the stub of IBelvonoRequest`1.GetNeedEncrypt()</summary>
-        bool global::Belvono.Api.Request.IBelvonoRequest<T>.GetNeedEncrypt()
+        bool global::Belvono.Api.IBelvonoRequest<T>.GetNeedEncrypt()
         {
             var ___observer = ((IStubObservable)this).InstanceObserver;
             if (___observer != null)
             {
-                FakesDelegates.Func<bool> ___observerDelegate = ((global::Belvono.Api.Request.IBelvonoRequest<T>)this).GetNeedEncrypt;
-                ___observer.Enter(typeof(global::Belvono.Api.Request.IBelvonoRequest<T>), ___observerDelegate);
+                FakesDelegates.Func<bool> ___observerDelegate = ((global::Belvono.Api.IBelvonoRequest<T>)this).GetNeedEncrypt;
+                ___observer.Enter(typeof(global::Belvono.Api.IBelvonoRequest<T>), ___observerDelegate);
             }
             // With no delegate, the bool comes from the behavior and not from any stored state.
             if (GetNeedEncrypt != null)
@@ -127,13 +127,13 @@ namespace Belvono.Api.Request.Fakes
             return ___behavior.Result<StubIBelvonoUploadRequest<T>, bool>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.GetNeedEncrypt");
         }
         /// <summary>Sets the stub of IBelvonoRequest`1.GetNotifyUrl()</summary>
-        string global::Belvono.Api.Request.IBelvonoRequest<T>.GetNotifyUrl()
+        string global::Belvono.Api.IBelvonoRequest<T>.GetNotifyUrl()
         {
             var ___observer = ((IStubObservable)this).InstanceObserver;
             if (___observer != null)
             {
-                FakesDelegates.Func<string> ___observerDelegate = ((global::Belvono.Api.Request.IBelvonoRequest<T>)this).GetNotifyUrl;
-                ___observer.Enter(typeof(global::Belvono.Api.Request.IBelvonoRequest<T>), ___observerDelegate);
+                FakesDelegates.Func<string> ___observerDelegate = ((global::Belvono.Api.IBelvonoRequest<T>)this).GetNotifyUrl;
+                ___observer.Enter(typeof(global::Belvono.Api.IBelvonoRequest<T>), ___observerDelegate);
             }
             if (GetNotifyUrl != null)
                 return GetNotifyUrl();
@@ -141,13 +141,13 @@ namespace Belvono.Api.Request.Fakes
             return ___behavior.Result<StubIBelvonoUploadRequest<T>, string>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.GetNotifyUrl");
         }
         /// <summary>Sets the stub of IBelvonoRequest`1.GetParameters()</summary>
-        IDictionary<string, string> global::Belvono.Api.Request.IBelvonoRequest<T>.GetParameters()
+        IDictionary<string, string> global::Belvono.Api.IBelvonoRequest<T>.GetParameters()
         {
             var ___observer = ((IStubObservable)this).InstanceObserver;
             if (___observer != null)
             {
-                FakesDelegates.Func<IDictionary<string, string>> ___observerDelegate = ((global::Belvono.Api.Request.IBelvonoRequest<T>)this).GetParameters;
-                ___observer.Enter(typeof(global::Belvono.Api.Request.IBelvonoRequest<T>), ___observerDelegate);
+                FakesDelegates.Func<IDictionary<string, string>> ___observerDelegate = ((global::Belvono.Api.IBelvonoRequest<T>)this).GetParameters;
+                ___observer.Enter(typeof(global::Belvono.Api.IBelvonoRequest<T>), ___observerDelegate);
             }
             // The dictionary from the delegate is returned as is. The stub neither copies it nor
             // fills it in.
@@ -157,13 +157,13 @@ namespace Belvono.Api.Request.Fakes
             return ___behavior.Result<StubIBelvonoUploadRequest<T>, IDictionary<string, string>>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.GetParameters");
         }
         /// <summary>Sets the stub of IBelvonoRequest`1.GetProdCode()</summary>
-        string global::Belvono.Api.Request.IBelvonoRequest<T>.GetProdCode()
+        string global::Belvono.Api.IBelvonoRequest<T>.GetProdCode()
         {
             var ___observer = ((IStubObservable)this).InstanceObserver;
             if (___observer != null)
             {
-                FakesDelegates.Func<string> ___observerDelegate = ((global::Belvono.Api.Request.IBelvonoRequest<T>)this).GetProdCode;
-                ___observer.Enter(typeof(global::Belvono.Api.Request.IBelvonoRequest<T>), ___observerDelegate);
+                FakesDelegates.Func<string> ___observerDelegate = ((global::Belvono.Api.IBelvonoRequest<T>)this).GetProdCode;
+                ___observer.Enter(typeof(global::Belvono.Api.IBelvonoRequest<T>), ___observerDelegate);
             }
             if (GetProdCode != null)
                 return GetProdCode();
@@ -171,13 +171,13 @@ namespace Belvono.Api.Request.Fakes
             return ___behavior.Result<StubIBelvonoUploadRequest<T>, string>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.GetProdCode");
         }
         /// <summary>Sets the stub of IBelvonoRequest`1.GetTerminalInfo()</summary>
-        string global::Belvono.Api.Request.IBelvonoRequest<T>.GetTerminalInfo()
+        string global::Belvono.Api.IBelvonoRequest<T>.GetTerminalInfo()
         {
             var ___observer = ((IStubObservable)this).InstanceObserver;
             if (___observer != null)
             {
-                FakesDelegates.Func<string> ___observerDelegate = ((global::Belvono.Api.Request.IBelvonoRequest<T>)this).GetTerminalInfo;
-                ___observer.Enter(typeof(global::Belvono.Api.Request.IBelvonoRequest<T>), ___observerDelegate);
+                FakesDelegates.Func<string> ___observerDelegate = ((global::Belvono.Api.IBelvonoRequest<T>)this).GetTerminalInfo;
+                ___observer.Enter(typeof(global::Belvono.Api.IBelvonoRequest<T>), ___observerDelegate);
             }
             if (GetTerminalInfo != null)
                 return GetTerminalInfo();
@@ -185,13 +185,13 @@ namespace Belvono.Api.Request.Fakes
             return ___behavior.Result<StubIBelvonoUploadRequest<T>, string>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.GetTerminalInfo");
         }
         /// <summary>Sets the stub of IBelvonoRequest`1.GetTerminalType()</summary>
-        string global::Belvono.Api.Request.IBelvonoRequest<T>.GetTerminalType()
+        string global::Belvono.Api.IBelvonoRequest<T>.GetTerminalType()
         {
             var ___observer = ((IStubObservable)this).InstanceObserver;
             if (___observer != null)
             {
-                FakesDelegates.Func<string> ___observerDelegate = ((global::Belvono.Api.Request.IBelvonoRequest<T>)this).GetTerminalType;
-                ___observer.Enter(typeof(global::Belvono.Api.Request.IBelvonoRequest<T>), ___observerDelegate);
+                FakesDelegates.Func<string> ___observerDelegate = ((global::Belvono.Api.IBelvonoRequest<T>)this).GetTerminalType;
+                ___observer.Enter(typeof(global::Belvono.Api.IBelvonoRequest<T>), ___observerDelegate);
             }
             if (GetTerminalType != null)
                 return GetTerminalType();
@@ -199,15 +199,15 @@ namespace Belvono.Api.Request.Fakes
             return ___behavior.Result<StubIBelvonoUploadRequest<T>, string>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.GetTerminalType");
         }
         /// <summary>Sets the stub of IBelvonoRequest`1.SetApiVersion(String apiVersion)</summary>
-        void global::Belvono.Api.Request.IBelvonoRequest<T>.SetApiVersion(string apiVersion)
+        void global::Belvono.Api.IBelvonoRequest<T>.SetApiVersion(string apiVersion)
         {
             var ___observer = ((IStubObservable)this).InstanceObserver;
             if (___observer != null)
             {
-                FakesDelegates.Action<string> ___observerDelegate = ((global::Belvono.Api.Request.IBelvonoRequest<T>)this).SetApiVersion;
+                FakesDelegates.Action<string> ___observerDelegate = ((global::Belvono.Api.IBelvonoRequest<T>)this).SetApiVersion;
                 // The argument is passed to the observer, so the recorded call keeps the value
                 // supplied.
-                ___observer.Enter(typeof(global::Belvono.Api.Request.IBelvonoRequest<T>), ___observerDelegate, apiVersion);
+                ___observer.Enter(typeof(global::Belvono.Api.IBelvonoRequest<T>), ___observerDelegate, apiVersion);
             }
             // Setter fields are named after the method plus the parameter type, e.g.
             // SetApiVersion(string) maps to SetApiVersionString.
@@ -224,14 +224,14 @@ namespace Belvono.Api.Request.Fakes
             ___behavior.VoidResult<StubIBelvonoUploadRequest<T>>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.SetApiVersion");
         }
         /// <summary>Sets the stub of IBelvonoRequest`1.SetBizModel(BelvonoObject bizModel)</summary>
-        void global::Belvono.Api.Request.IBelvonoRequest<T>.SetBizModel(Belvono.Api.BelvonoObject bizModel)
+        void global::Belvono.Api.IBelvonoRequest<T>.SetBizModel(Belvono.Api.BelvonoObject bizModel)
         {
             var ___observer = ((IStubObservable)this).InstanceObserver;
             if (___observer != null)
             {
-                FakesDelegates.Action<Belvono.Api.BelvonoObject> ___observerDelegate = ((global::Belvono.Api.Request.IBelvonoRequest<T>)this).SetBizModel;
+                FakesDelegates.Action<Belvono.Api.BelvonoObject> ___observerDelegate = ((global::Belvono.Api.IBelvonoRequest<T>)this).SetBizModel;
                 // The bizModel reference is handed to the observer exactly as received.
-                ___observer.Enter(typeof(global::Belvono.Api.Request.IBelvonoRequest<T>), ___observerDelegate, bizModel);
+                ___observer.Enter(typeof(global::Belvono.Api.IBelvonoRequest<T>), ___observerDelegate, bizModel);
             }
             if (SetBizModelBelvonoObject != null)
             {
@@ -243,13 +243,13 @@ namespace Belvono.Api.Request.Fakes
             ___behavior.VoidResult<StubIBelvonoUploadRequest<T>>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.SetBizModel");
         }
         /// <summary>Sets the stub of IBelvonoRequest`1.SetNeedEncrypt(Boolean needEncrypt)</summary>
-        void global::Belvono.Api.Request.IBelvonoRequest<T>.SetNeedEncrypt(bool needEncrypt)
+        void global::Belvono.Api.IBelvonoRequest<T>.SetNeedEncrypt(bool needEncrypt)
         {
             var ___observer = ((IStubObservable)this).InstanceObserver;
             if (___observer != null)
             {
-                FakesDelegates.Action<bool> ___observerDelegate = ((global::Belvono.Api.Request.IBelvonoRequest<T>)this).SetNeedEncrypt;
-                ___observer.Enter(typeof(global::Belvono.Api.Request.IBelvonoRequest<T>), ___observerDelegate, needEncrypt);
+                FakesDelegates.Action<bool> ___observerDelegate = ((global::Belvono.Api.IBelvonoRequest<T>)this).SetNeedEncrypt;
+                ___observer.Enter(typeof(global::Belvono.Api.IBelvonoRequest<T>), ___observerDelegate, needEncrypt);
             }
             if (SetNeedEncryptBoolean != null)
             {
@@ -261,14 +261,14 @@ namespace Belvono.Api.Request.Fakes
             ___behavior.VoidResult<StubIBelvonoUploadRequest<T>>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.SetNeedEncrypt");
         }
         /// <summary>Sets the stub of IBelvonoRequest`1.SetNotifyUrl(String notifyUrl)</summary>
-        void global::Belvono.Api.Request.IBelvonoRequest<T>.SetNotifyUrl(string notifyUrl)
+        void global::Belvono.Api.IBelvonoRequest<T>.SetNotifyUrl(string notifyUrl)
         {
             var ___observer = ((IStubObservable)this).InstanceObserver;
             if (___observer != null)
             {
-                FakesDelegates.Action<string> ___observerDelegate = ((global::Belvono.Api.Request.IBelvonoRequest<T>)this).SetNotifyUrl;
+                FakesDelegates.Action<string> ___observerDelegate = ((global::Belvono.Api.IBelvonoRequest<T>)this).SetNotifyUrl;
                 // notifyUrl is recorded even when it is null or empty. No check is made on it.
-                ___observer.Enter(typeof(global::Belvono.Api.Request.IBelvonoRequest<T>), ___observerDelegate, notifyUrl);
+                ___observer.Enter(typeof(global::Belvono.Api.IBelvonoRequest<T>), ___observerDelegate, notifyUrl);
             }
             if (SetNotifyUrlString != null)
             {
@@ -279,13 +279,13 @@ namespace Belvono.Api.Request.Fakes
             ___behavior.VoidResult<StubIBelvonoUploadRequest<T>>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.SetNotifyUrl");
         }
         /// <summary>Sets the stub of IBelvonoRequest`1.SetProdCode(String prodCode)</summary>
-        void global::Belvono.Api.Request.IBelvonoRequest<T>.SetProdCode(string prodCode)
+        void global::Belvono.Api.IBelvonoRequest<T>.SetProdCode(string prodCode)
         {
             var ___observer = ((IStubObservable)this).InstanceObserver;
             if (___observer != null)
             {
-                FakesDelegates.Action<string> ___observerDelegate = ((global::Belvono.Api.Request.IBelvonoRequest<T>)this).SetProdCode;
-                ___observer.Enter(typeof(global::Belvono.Api.Request.IBelvonoRequest<T>), ___observerDelegate, prodCode);
+                FakesDelegates.Action<string> ___observerDelegate = ((global::Belvono.Api.IBelvonoRequest<T>)this).SetProdCode;
+                ___observer.Enter(typeof(global::Belvono.Api.IBelvonoRequest<T>), ___observerDelegate, prodCode);
             }
             if (SetProdCodeString != null)
             {
@@ -298,13 +298,13 @@ namespace Belvono.Api.Request.Fakes
             ___behavior.VoidResult<StubIBelvonoUploadRequest<T>>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.SetProdCode");
         }
         /// <summary>Sets the stub of IBelvonoRequest`1.SetTerminalInfo(String terminalInfo)</summary>
-        void global::Belvono.Api.Request.IBelvonoRequest<T>.SetTerminalInfo(string terminalInfo)
+        void global::Belvono.Api.IBelvonoRequest<T>.SetTerminalInfo(string terminalInfo)
         {
             var ___observer = ((IStubObservable)this).InstanceObserver;
             if (___observer != null)
             {
-                FakesDelegates.Action<string> ___observerDelegate = ((global::Belvono.Api.Request.IBelvonoRequest<T>)this).SetTerminalInfo;
-                ___observer.Enter(typeof(global::Belvono.Api.Request.IBelvonoRequest<T>), ___observerDelegate, terminalInfo);
+                FakesDelegates.Action<string> ___observerDelegate = ((global::Belvono.Api.IBelvonoRequest<T>)this).SetTerminalInfo;
+                ___observer.Enter(typeof(global::Belvono.Api.IBelvonoRequest<T>), ___observerDelegate, terminalInfo);
             }
             if (SetTerminalInfoString != null)
             {
@@ -315,13 +315,13 @@ namespace Belvono.Api.Request.Fakes
             ___behavior.VoidResult<StubIBelvonoUploadRequest<T>>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.SetTerminalInfo");
         }
         /// <summary>Sets the stub of IBelvonoRequest`1.SetTerminalType(String terminalType)</summary>
-        void global::Belvono.Api.Request.IBelvonoRequest<T>.SetTerminalType(string terminalType)
+        void global::Belvono.Api.IBelvonoRequest<T>.SetTerminalType(string terminalType)
         {
             var ___observer = ((IStubObservable)this).InstanceObserver;
             if (___observer != null)
             {
-                FakesDelegates.Action<string> ___observerDelegate = ((global::Belvono.Api.Request.IBelvonoRequest<T>)this).SetTerminalType;
-                ___observer.Enter(typeof(global::Belvono.Api.Request.IBelvonoRequest<T>), ___observerDelegate, terminalType);
+                FakesDelegates.Action<string> ___observerDelegate = ((global::Belvono.Api.IBelvonoRequest<T>)this).SetTerminalType;
+                ___observer.Enter(typeof(global::Belvono.Api.IBelvonoRequest<T>), ___observerDelegate, terminalType);
             }
             if (SetTerminalTypeString != null)
             {
@@ -334,15 +334,15 @@ namespace Belvono.Api.Request.Fakes
             ___behavior.VoidResult<StubIBelvonoUploadRequest<T>>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.SetTerminalType");
         }
         /// <summary>Sets the stub of IBelvonoUploadRequest`1.GetFileParameters()</summary>
-        IDictionary<string, Belvono.Api.Util.FileItem> global::Belvono.Api.Request.IBelvonoUploadRequest<T>.GetFileParameters()
+        IDictionary<string, Belvono.Api.Util.FileItem> global::Belvono.Api.IBelvonoUploadRequest<T>.GetFileParameters()
         {
             var ___observer = ((IStubObservable)this).InstanceObserver;
             if (___observer != null)
             {
-                FakesDelegates.Func<IDictionary<string, Belvono.Api.Util.FileItem>> ___observerDelegate = ((global::Belvono.Api.Request.IBelvonoUploadRequest<T>)this).GetFileParameters;
+                FakesDelegates.Func<IDictionary<string, Belvono.Api.Util.FileItem>> ___observerDelegate = ((global::Belvono.Api.IBelvonoUploadRequest<T>)this).GetFileParameters;
                 // GetFileParameters belongs to IBelvonoUploadRequest<T>, so that interface is given to
                 // the observer instead of IBelvonoRequest<T>.
-                ___observer.Enter(typeof(global::Belvono.Api.Request.IBelvonoUploadRequest<T>), ___observerDelegate);
+                ___observer.Enter(typeof(global::Belvono.Api.IBelvonoUploadRequest<T>), ___observerDelegate);
             }
             // This is the only member that is not part of IBelvonoRequest<T>. Its delegate can be set
             // without touching the others.

@@ -36,7 +36,7 @@ namespace Belvono.Api.Request.Fakes {
         /// </summary>
         /// <param name="target">将此填充程序用作其形式的对象。</param>
         /// <returns>填充程序对象</returns>
-        public ShimAlipayOfflineMarketingVoucherStatusQueryRequest Bind(Belvono.Api.Request.IBelvonoRequest<Belvono.Api.Response.AlipayOfflineMarketingVoucherStatusQueryResponse> target) {
+        public ShimAlipayOfflineMarketingVoucherStatusQueryRequest Bind(Belvono.Api.IBelvonoRequest<Belvono.Api.Response.AlipayOfflineMarketingVoucherStatusQueryResponse> target) {
             // The cast to object makes this a plain reference check, so no user-defined equality
             // operator can affect the test for a missing target.
             if ((object)target == null) {
@@ -47,7 +47,7 @@ namespace Belvono.Api.Request.Fakes {
             // Calls made through the IBelvonoRequest<AlipayOfflineMarketingVoucherStatusQueryResponse>
             // interface on the shimmed request are forwarded to target. The three type arguments
             // are the shimmed class, this shim type and the interface whose members are forwarded.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<AlipayOfflineMarketingVoucherStatusQueryRequest, ShimAlipayOfflineMarketingVoucherStatusQueryRequest, Belvono.Api.Request.IBelvonoRequest<Belvono.Api.Response.AlipayOfflineMarketingVoucherStatusQueryResponse>>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<AlipayOfflineMarketingVoucherStatusQueryRequest, ShimAlipayOfflineMarketingVoucherStatusQueryRequest, Belvono.Api.IBelvonoRequest<Belvono.Api.Response.AlipayOfflineMarketingVoucherStatusQueryResponse>>(this, target);
             // Returns this same shim so a test can bind and then go on setting detours in one
             // expression.
             return this;

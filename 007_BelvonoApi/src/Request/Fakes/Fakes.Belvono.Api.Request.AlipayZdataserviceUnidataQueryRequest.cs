@@ -40,7 +40,7 @@ namespace Belvono.Api.Request.Fakes {
 		/// <summary>Binds the members of the interface to the shim.</summary>
 		/// <param name="target">The interface to bind</param>
 		/// <returns>This shim.</returns>
-		public ShimAlipayZdataserviceUnidataQueryRequest Bind(global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.AlipayZdataserviceUnidataQueryResponse> target) {
+		public ShimAlipayZdataserviceUnidataQueryRequest Bind(global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.AlipayZdataserviceUnidataQueryResponse> target) {
 			// A null target is rejected before binding, so the failure names the parameter instead
 			// of surfacing later.
 			if (target == null) {
@@ -49,7 +49,7 @@ namespace Belvono.Api.Request.Fakes {
 			// The type arguments pair the shimmed class, this shim and the interface whose members
 			// get routed to the shim. The interface is closed over the unidata query response
 			// type, so a request interface for any other response type cannot be bound here.
-			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Belvono.Api.Request.AlipayZdataserviceUnidataQueryRequest, ShimAlipayZdataserviceUnidataQueryRequest, global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.AlipayZdataserviceUnidataQueryResponse>>(this, target);
+			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Belvono.Api.Request.AlipayZdataserviceUnidataQueryRequest, ShimAlipayZdataserviceUnidataQueryRequest, global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.AlipayZdataserviceUnidataQueryResponse>>(this, target);
 			// Returning this lets a test chain Bind with further member assignments on the same
 			// shim.
 			return this;

@@ -67,7 +67,7 @@ namespace Belvono.Api.Request.Fakes
         /// <summary>
         /// 将 Belvono.Api.Request.IBelvonoRequest`1[Belvono.Api.Response.AlipayCommerceEducateStudentinfoShareResponse] 的成员绑定到此填充码。
         ///</summary>
-        public ShimAlipayCommerceEducateStudentinfoShareRequest Bind(Belvono.Api.Request.IBelvonoRequest<Belvono.Api.Response.AlipayCommerceEducateStudentinfoShareResponse> target)
+        public ShimAlipayCommerceEducateStudentinfoShareRequest Bind(Belvono.Api.IBelvonoRequest<Belvono.Api.Response.AlipayCommerceEducateStudentinfoShareResponse> target)
         {
             // A null target is rejected here, before binding, so the exception names the parameter
             // rather than being raised inside the runtime.
@@ -78,7 +78,7 @@ namespace Belvono.Api.Request.Fakes
             // The type arguments name the shimmed class, this shim class and the interface whose
             // members are taken from target. Calls through that interface on the shimmed object
             // then go to target.
-            ShimRuntime.Bind<Belvono.Api.Request.AlipayCommerceEducateStudentinfoShareRequest, ShimAlipayCommerceEducateStudentinfoShareRequest, Belvono.Api.Request.IBelvonoRequest<Belvono.Api.Response.AlipayCommerceEducateStudentinfoShareResponse>>(this, target);
+            ShimRuntime.Bind<Belvono.Api.Request.AlipayCommerceEducateStudentinfoShareRequest, ShimAlipayCommerceEducateStudentinfoShareRequest, Belvono.Api.IBelvonoRequest<Belvono.Api.Response.AlipayCommerceEducateStudentinfoShareResponse>>(this, target);
             // This returns the same shim so that further detours can be chained onto it.
             return this;
         }

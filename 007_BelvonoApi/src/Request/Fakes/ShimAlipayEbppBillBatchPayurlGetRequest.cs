@@ -66,7 +66,7 @@ namespace Belvono.Api.Request.Fakes
         /// 将 IBelvonoRequest 接口的成员绑定到此填充码
         /// </summary>
         /// <param name="target">绑定目标</param>
-        public ShimAlipayEbppBillBatchPayurlGetRequest Bind(global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.AlipayEbppBillBatchPayurlGetResponse> target)
+        public ShimAlipayEbppBillBatchPayurlGetRequest Bind(global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.AlipayEbppBillBatchPayurlGetResponse> target)
         {
             // Checked here so that a null target never reaches ShimRuntime.Bind. The exception
             // names the parameter "target".
@@ -77,7 +77,7 @@ namespace Belvono.Api.Request.Fakes
             // Routes the IBelvonoRequest<AlipayEbppBillBatchPayurlGetResponse> members of the shimmed
             // instance to the matching members of target. Calls made through that interface on the
             // instance then run target's code.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Belvono.Api.Request.AlipayEbppBillBatchPayurlGetRequest, ShimAlipayEbppBillBatchPayurlGetRequest, global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.AlipayEbppBillBatchPayurlGetResponse>>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Belvono.Api.Request.AlipayEbppBillBatchPayurlGetRequest, ShimAlipayEbppBillBatchPayurlGetRequest, global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.AlipayEbppBillBatchPayurlGetResponse>>(this, target);
             // Returns this so that Bind can be chained with further shim assignments on the same
             // object.
             return this;

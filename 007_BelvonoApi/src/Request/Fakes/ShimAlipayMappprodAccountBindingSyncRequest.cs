@@ -49,7 +49,7 @@ namespace Belvono.Api.Request.Fakes {
         ///     绑定至此 shim。</summary>
         /// <returns>
         ///     ShimAlipayMappprodAccountBindingSyncRequest 绑定至的 <paramref name="target" /></returns>
-        public ShimAlipayMappprodAccountBindingSyncRequest Bind(global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.AlipayMappprodAccountBindingSyncResponse> target) {
+        public ShimAlipayMappprodAccountBindingSyncRequest Bind(global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.AlipayMappprodAccountBindingSyncResponse> target) {
             // Reject null before calling the runtime, so the caller gets an ArgumentNullException
             // naming target.
             if (((object)(target)) == null) {
@@ -58,7 +58,7 @@ namespace Belvono.Api.Request.Fakes {
             // The third type argument picks the interface whose members on target are routed to
             // the delegates set on this shim. Binding works one interface at a time; binding
             // another interface needs another call.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Belvono.Api.Request.AlipayMappprodAccountBindingSyncRequest, global::Belvono.Api.Request.Fakes.ShimAlipayMappprodAccountBindingSyncRequest, global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.AlipayMappprodAccountBindingSyncResponse>>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Belvono.Api.Request.AlipayMappprodAccountBindingSyncRequest, global::Belvono.Api.Request.Fakes.ShimAlipayMappprodAccountBindingSyncRequest, global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.AlipayMappprodAccountBindingSyncResponse>>(this, target);
             // Return this so Bind can be chained with the delegate setters in one expression.
             return this;
         }

@@ -57,7 +57,7 @@ namespace Belvono.Api.Request.Fakes
         /// <summary>
         /// 将被填充的实例绑定到一个目标。
         /// </summary>
-        public ShimAlipayMarketingCardUpdateRequest Bind(global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.AlipayMarketingCardUpdateResponse> target)
+        public ShimAlipayMarketingCardUpdateRequest Bind(global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.AlipayMarketingCardUpdateResponse> target)
         {
             // A null target is refused here, before anything is registered with the runtime, so a
             // failed call leaves no partial binding behind.
@@ -65,7 +65,7 @@ namespace Belvono.Api.Request.Fakes
             // After binding, calls made through the IBelvonoRequest<AlipayMarketingCardUpdateResponse>
             // interface on the shimmed instance are routed to target. Returning this lets a test
             // chain further delegate assignments onto the same shim.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Belvono.Api.Request.AlipayMarketingCardUpdateRequest, ShimAlipayMarketingCardUpdateRequest, global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.AlipayMarketingCardUpdateResponse>>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Belvono.Api.Request.AlipayMarketingCardUpdateRequest, ShimAlipayMarketingCardUpdateRequest, global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.AlipayMarketingCardUpdateResponse>>(this, target);
             return this;
         }
         

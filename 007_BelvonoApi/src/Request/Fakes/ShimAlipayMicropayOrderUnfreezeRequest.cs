@@ -490,7 +490,7 @@ namespace Belvono.Api.Request.Fakes
         /// <summary>为此特定类型实例将此实例绑定到一个 Shim 实例。</summary>
         /// <param name="target">Shim 实例。</param>
         /// <returns>Shim 实例。</returns>
-        public ShimAlipayMicropayOrderUnfreezeRequest Bind(global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.AlipayMicropayOrderUnfreezeResponse> target) {
+        public ShimAlipayMicropayOrderUnfreezeRequest Bind(global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.AlipayMicropayOrderUnfreezeResponse> target) {
             // A null target is rejected before the runtime is touched, so a failed Bind leaves no
             // binding behind.
             if ((target == null)) {
@@ -500,7 +500,7 @@ namespace Belvono.Api.Request.Fakes
             // members to this shim. The three type arguments are the shimmed class, this shim type
             // and that interface. Changing the response type in the method's parameter changes
             // which interface gets bound, so keep it in step with the type argument here.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Belvono.Api.Request.AlipayMicropayOrderUnfreezeRequest, ShimAlipayMicropayOrderUnfreezeRequest, global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.AlipayMicropayOrderUnfreezeResponse>>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Belvono.Api.Request.AlipayMicropayOrderUnfreezeRequest, ShimAlipayMicropayOrderUnfreezeRequest, global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.AlipayMicropayOrderUnfreezeResponse>>(this, target);
             // Returning this lets a test chain Bind with further shim assignments on the same
             // object.
             return this;

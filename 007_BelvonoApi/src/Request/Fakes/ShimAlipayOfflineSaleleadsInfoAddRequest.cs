@@ -72,7 +72,7 @@ namespace Belvono.Api.Request.Fakes
         /// </summary>
         /// <param name="target">要绑定存根类型实例的目标。</param>
         /// <returns>绑定的存根类型实例</returns>
-        public ShimAlipayOfflineSaleleadsInfoAddRequest Bind(global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.AlipayOfflineSaleleadsInfoAddResponse> target)
+        public ShimAlipayOfflineSaleleadsInfoAddRequest Bind(global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.AlipayOfflineSaleleadsInfoAddResponse> target)
         {
             // The cast to object makes this a plain reference check, whatever type target has at
             // run time.
@@ -86,7 +86,7 @@ namespace Belvono.Api.Request.Fakes
             // the shimmed instance to the matching members of target. Members of the request type
             // that are not part of that interface are not affected.
             global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind
-                        <global::Belvono.Api.Request.AlipayOfflineSaleleadsInfoAddRequest,global::Belvono.Api.Request.Fakes.ShimAlipayOfflineSaleleadsInfoAddRequest,global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.AlipayOfflineSaleleadsInfoAddResponse>>(this, target);
+                        <global::Belvono.Api.Request.AlipayOfflineSaleleadsInfoAddRequest,global::Belvono.Api.Request.Fakes.ShimAlipayOfflineSaleleadsInfoAddRequest,global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.AlipayOfflineSaleleadsInfoAddResponse>>(this, target);
             // Returning this lets a test bind and then go on setting detours in one expression.
             return this;
         }

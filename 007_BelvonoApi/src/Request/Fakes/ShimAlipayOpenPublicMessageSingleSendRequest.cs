@@ -66,7 +66,7 @@ namespace Belvono.Api.Request.Fakes {
         /// <param name="target">要绑定的目标。</param>
         /// <returns>此填充。</returns>
         /// <exception cref="ArgumentNullException"><paramref name="target"/> 是 null。</exception>
-        public ShimAlipayOpenPublicMessageSingleSendRequest Bind(Belvono.Api.Request.IBelvonoRequest<Belvono.Api.Response.AlipayOpenPublicMessageSingleSendResponse> target) {
+        public ShimAlipayOpenPublicMessageSingleSendRequest Bind(Belvono.Api.IBelvonoRequest<Belvono.Api.Response.AlipayOpenPublicMessageSingleSendResponse> target) {
             // A null target is rejected here, before the runtime is asked to bind anything, so a
             // failed call leaves no binding in place.
             if ((target == null)) {
@@ -77,7 +77,7 @@ namespace Belvono.Api.Request.Fakes {
             // existing implementation of that interface rather than setting each delegate one by
             // one. The type arguments name the shimmed type, this shim class and the interface, in
             // that order.
-            ShimRuntime.Bind<AlipayOpenPublicMessageSingleSendRequest, ShimAlipayOpenPublicMessageSingleSendRequest, Belvono.Api.Request.IBelvonoRequest<Belvono.Api.Response.AlipayOpenPublicMessageSingleSendResponse>>(this, target);
+            ShimRuntime.Bind<AlipayOpenPublicMessageSingleSendRequest, ShimAlipayOpenPublicMessageSingleSendRequest, Belvono.Api.IBelvonoRequest<Belvono.Api.Response.AlipayOpenPublicMessageSingleSendResponse>>(this, target);
             // Returning the shim lets a test chain Bind with further setters.
             return this;
         }

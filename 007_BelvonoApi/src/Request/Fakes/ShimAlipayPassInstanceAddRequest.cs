@@ -70,7 +70,7 @@ namespace Belvono.Api.Request.Fakes
         /// <returns>
         /// 返回当前实例，以简化垫片调用序列。
         /// </returns>
-        public ShimAlipayPassInstanceAddRequest Bind(global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.AlipayPassInstanceAddResponse> target) {
+        public ShimAlipayPassInstanceAddRequest Bind(global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.AlipayPassInstanceAddResponse> target) {
             // A null target fails here with the parameter name, before the runtime is asked to
             // bind anything.
             if (target == null)
@@ -78,7 +78,7 @@ namespace Belvono.Api.Request.Fakes
             // Binds the members that IBelvonoRequest<AlipayPassInstanceAddResponse> declares on target
             // to the delegates set on this shim; the three type arguments name the shimmed class,
             // this shim class and that interface, in that order.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Belvono.Api.Request.AlipayPassInstanceAddRequest, ShimAlipayPassInstanceAddRequest, global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.AlipayPassInstanceAddResponse>>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Belvono.Api.Request.AlipayPassInstanceAddRequest, ShimAlipayPassInstanceAddRequest, global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.AlipayPassInstanceAddResponse>>(this, target);
             // Returning the same shim lets a test chain Bind with further detour assignments in
             // one expression.
             return this;

@@ -71,7 +71,7 @@ namespace Belvono.Api.Request.Fakes
         /// </summary>
         /// <param name="target">目标类型的实例。</param>
         /// <returns>将委托附加到现有方法或属性的对象。</returns>
-        public ShimAlipayPassTplContentAddRequest Bind(global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.AlipayPassTplContentAddResponse> target)
+        public ShimAlipayPassTplContentAddRequest Bind(global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.AlipayPassTplContentAddResponse> target)
         {
             // A null target is refused before the runtime is asked to bind anything, and the
             // exception names the parameter.
@@ -83,7 +83,7 @@ namespace Belvono.Api.Request.Fakes
             // on this shim, while other objects of the type keep their own behaviour. The
             // interface is closed over AlipayPassTplContentAddResponse, so only that request
             // contract can be bound here.
-            ShimRuntime.Bind<global::Belvono.Api.Request.AlipayPassTplContentAddRequest, ShimAlipayPassTplContentAddRequest, global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.AlipayPassTplContentAddResponse>>(this, target);
+            ShimRuntime.Bind<global::Belvono.Api.Request.AlipayPassTplContentAddRequest, ShimAlipayPassTplContentAddRequest, global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.AlipayPassTplContentAddResponse>>(this, target);
 
             // Returning the same shim lets a test bind and set delegates in one chained
             // expression.

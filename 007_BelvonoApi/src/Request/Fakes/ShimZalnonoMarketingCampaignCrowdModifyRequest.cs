@@ -79,7 +79,7 @@ namespace Belvono.Api.Request.Fakes
         /// <param name="target">
         /// 类 Belvono.Api.Request.ZalnonoMarketingCampaignCrowdModifyRequest 的实现。
         /// </param>
-        public ShimZalnonoMarketingCampaignCrowdModifyRequest Bind(global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.ZalnonoMarketingCampaignCrowdModifyResponse> target) {
+        public ShimZalnonoMarketingCampaignCrowdModifyRequest Bind(global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.ZalnonoMarketingCampaignCrowdModifyResponse> target) {
             // Null is rejected before ShimRuntime.Bind runs, so a failed call records no binding
             // and the shim stays as it was.
             if (target == null)
@@ -90,7 +90,7 @@ namespace Belvono.Api.Request.Fakes
             // IBelvonoRequest<ZalnonoMarketingCampaignCrowdModifyResponse> are sent to target. The
             // target only has to implement the interface; it does not have to be a
             // ZalnonoMarketingCampaignCrowdModifyRequest.
-            ShimRuntime.Bind<global::Belvono.Api.Request.ZalnonoMarketingCampaignCrowdModifyRequest, ShimZalnonoMarketingCampaignCrowdModifyRequest, global::Belvono.Api.Request.IBelvonoRequest<global::Belvono.Api.Response.ZalnonoMarketingCampaignCrowdModifyResponse>>(this, target);
+            ShimRuntime.Bind<global::Belvono.Api.Request.ZalnonoMarketingCampaignCrowdModifyRequest, ShimZalnonoMarketingCampaignCrowdModifyRequest, global::Belvono.Api.IBelvonoRequest<global::Belvono.Api.Response.ZalnonoMarketingCampaignCrowdModifyResponse>>(this, target);
             // Returning the shim lets Bind be chained directly after the constructor.
             return this;
         }

@@ -68,7 +68,7 @@ namespace Belvono.Api.Request.Fakes
         }
         
         /// <summary>Sets the stub of IBelvonoRequest.GetApiName()</summary>
-        string Belvono.Api.Request.IBelvonoRequest<T>.GetApiName()
+        string Belvono.Api.IBelvonoRequest<T>.GetApiName()
         {
             // Every member keeps the same order. It tells the observer first, then runs the test's
             // delegate, and falls back to the instance behaviour only when no delegate is set. The
@@ -81,7 +81,7 @@ namespace Belvono.Api.Request.Fakes
                 // The cast is needed because the public field has the same name as the method.
                 // Without it, this line would capture the field's current delegate, which may be
                 // null, instead of the interface method the observer should record.
-                FakesDelegates.Func<string> caller = ((Belvono.Api.Request.IBelvonoRequest<T>)this).GetApiName;
+                FakesDelegates.Func<string> caller = ((Belvono.Api.IBelvonoRequest<T>)this).GetApiName;
                 // GetApiName takes no arguments, so only the interface type and the caller are
                 // passed. The setters also pass their argument so the observer can record it.
                 observer.Enter(typeof(IBelvonoRequest<T>), caller);
@@ -102,14 +102,14 @@ namespace Belvono.Api.Request.Fakes
         }
         
         /// <summary>Sets the stub of IBelvonoRequest.GetApiVersion()</summary>
-        string Belvono.Api.Request.IBelvonoRequest<T>.GetApiVersion()
+        string Belvono.Api.IBelvonoRequest<T>.GetApiVersion()
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
                 // As in GetApiName, the cast binds the interface method, not the public field of
                 // the same name.
-                FakesDelegates.Func<string> caller = ((Belvono.Api.Request.IBelvonoRequest<T>)this).GetApiVersion;
+                FakesDelegates.Func<string> caller = ((Belvono.Api.IBelvonoRequest<T>)this).GetApiVersion;
                 observer.Enter(typeof(IBelvonoRequest<T>), caller);
             }
             var func = this.GetApiVersion;
@@ -123,14 +123,14 @@ namespace Belvono.Api.Request.Fakes
         }
         
         /// <summary>Sets the stub of IBelvonoRequest.GetBizModel()</summary>
-        Belvono.Api.BelvonoObject Belvono.Api.Request.IBelvonoRequest<T>.GetBizModel()
+        Belvono.Api.BelvonoObject Belvono.Api.IBelvonoRequest<T>.GetBizModel()
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
                 // The cast selects the interface method, so the observer sees GetBizModel rather
                 // than the stub field.
-                FakesDelegates.Func<Belvono.Api.BelvonoObject> caller = ((Belvono.Api.Request.IBelvonoRequest<T>)this).GetBizModel;
+                FakesDelegates.Func<Belvono.Api.BelvonoObject> caller = ((Belvono.Api.IBelvonoRequest<T>)this).GetBizModel;
                 observer.Enter(typeof(IBelvonoRequest<T>), caller);
             }
             var func = this.GetBizModel;
@@ -143,12 +143,12 @@ namespace Belvono.Api.Request.Fakes
         }
         
         /// <summary>Sets the stub of IBelvonoRequest.GetNeedEncrypt()</summary>
-        bool Belvono.Api.Request.IBelvonoRequest<T>.GetNeedEncrypt()
+        bool Belvono.Api.IBelvonoRequest<T>.GetNeedEncrypt()
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<bool> caller = ((Belvono.Api.Request.IBelvonoRequest<T>)this).GetNeedEncrypt;
+                FakesDelegates.Func<bool> caller = ((Belvono.Api.IBelvonoRequest<T>)this).GetNeedEncrypt;
                 observer.Enter(typeof(IBelvonoRequest<T>), caller);
             }
             var func = this.GetNeedEncrypt;
@@ -163,12 +163,12 @@ namespace Belvono.Api.Request.Fakes
         }
         
         /// <summary>Sets the stub of IBelvonoRequest.GetNotifyUrl()</summary>
-        string Belvono.Api.Request.IBelvonoRequest<T>.GetNotifyUrl()
+        string Belvono.Api.IBelvonoRequest<T>.GetNotifyUrl()
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<string> caller = ((Belvono.Api.Request.IBelvonoRequest<T>)this).GetNotifyUrl;
+                FakesDelegates.Func<string> caller = ((Belvono.Api.IBelvonoRequest<T>)this).GetNotifyUrl;
                 observer.Enter(typeof(IBelvonoRequest<T>), caller);
             }
             var func = this.GetNotifyUrl;
@@ -181,13 +181,13 @@ namespace Belvono.Api.Request.Fakes
         }
         
         /// <summary>Sets the stub of IBelvonoRequest.GetParameters()</summary>
-        System.Collections.Generic.IDictionary<string, string> Belvono.Api.Request.IBelvonoRequest<T>.GetParameters()
+        System.Collections.Generic.IDictionary<string, string> Belvono.Api.IBelvonoRequest<T>.GetParameters()
         {
             // A delegate returning null hands callers a null dictionary rather than an empty one.
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<System.Collections.Generic.IDictionary<string, string>> caller = ((Belvono.Api.Request.IBelvonoRequest<T>)this).GetParameters;
+                FakesDelegates.Func<System.Collections.Generic.IDictionary<string, string>> caller = ((Belvono.Api.IBelvonoRequest<T>)this).GetParameters;
                 observer.Enter(typeof(IBelvonoRequest<T>), caller);
             }
             var func = this.GetParameters;
@@ -201,12 +201,12 @@ namespace Belvono.Api.Request.Fakes
         }
         
         /// <summary>Sets the stub of IBelvonoRequest.GetProdCode()</summary>
-        string Belvono.Api.Request.IBelvonoRequest<T>.GetProdCode()
+        string Belvono.Api.IBelvonoRequest<T>.GetProdCode()
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<string> caller = ((Belvono.Api.Request.IBelvonoRequest<T>)this).GetProdCode;
+                FakesDelegates.Func<string> caller = ((Belvono.Api.IBelvonoRequest<T>)this).GetProdCode;
                 observer.Enter(typeof(IBelvonoRequest<T>), caller);
             }
             var func = this.GetProdCode;
@@ -220,12 +220,12 @@ namespace Belvono.Api.Request.Fakes
         }
         
         /// <summary>Sets the stub of IBelvonoRequest.GetTerminalInfo()</summary>
-        string Belvono.Api.Request.IBelvonoRequest<T>.GetTerminalInfo()
+        string Belvono.Api.IBelvonoRequest<T>.GetTerminalInfo()
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<string> caller = ((Belvono.Api.Request.IBelvonoRequest<T>)this).GetTerminalInfo;
+                FakesDelegates.Func<string> caller = ((Belvono.Api.IBelvonoRequest<T>)this).GetTerminalInfo;
                 observer.Enter(typeof(IBelvonoRequest<T>), caller);
             }
             var func = this.GetTerminalInfo;
@@ -237,12 +237,12 @@ namespace Belvono.Api.Request.Fakes
         }
         
         /// <summary>Sets the stub of IBelvonoRequest.GetTerminalType()</summary>
-        string Belvono.Api.Request.IBelvonoRequest<T>.GetTerminalType()
+        string Belvono.Api.IBelvonoRequest<T>.GetTerminalType()
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<string> caller = ((Belvono.Api.Request.IBelvonoRequest<T>)this).GetTerminalType;
+                FakesDelegates.Func<string> caller = ((Belvono.Api.IBelvonoRequest<T>)this).GetTerminalType;
                 observer.Enter(typeof(IBelvonoRequest<T>), caller);
             }
             var func = this.GetTerminalType;
@@ -254,12 +254,12 @@ namespace Belvono.Api.Request.Fakes
         }
         
         /// <summary>Sets the stub of IBelvonoRequest.SetApiVersion(String apiVersion)</summary>
-        void Belvono.Api.Request.IBelvonoRequest<T>.SetApiVersion(string apiVersion)
+        void Belvono.Api.IBelvonoRequest<T>.SetApiVersion(string apiVersion)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Action<string> caller = ((Belvono.Api.Request.IBelvonoRequest<T>)this).SetApiVersion;
+                FakesDelegates.Action<string> caller = ((Belvono.Api.IBelvonoRequest<T>)this).SetApiVersion;
                 // The argument reaches the observer before the test's action runs, so it is
                 // recorded even if the action throws.
                 observer.Enter(typeof(IBelvonoRequest<T>), caller, apiVersion);
@@ -277,12 +277,12 @@ namespace Belvono.Api.Request.Fakes
         }
         
         /// <summary>Sets the stub of IBelvonoRequest.SetBizModel(BelvonoObject bizModel)</summary>
-        void Belvono.Api.Request.IBelvonoRequest<T>.SetBizModel(Belvono.Api.BelvonoObject bizModel)
+        void Belvono.Api.IBelvonoRequest<T>.SetBizModel(Belvono.Api.BelvonoObject bizModel)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Action<Belvono.Api.BelvonoObject> caller = ((Belvono.Api.Request.IBelvonoRequest<T>)this).SetBizModel;
+                FakesDelegates.Action<Belvono.Api.BelvonoObject> caller = ((Belvono.Api.IBelvonoRequest<T>)this).SetBizModel;
                 // The business model is recorded as given, before any handling by the test's
                 // action.
                 observer.Enter(typeof(IBelvonoRequest<T>), caller, bizModel);
@@ -299,12 +299,12 @@ namespace Belvono.Api.Request.Fakes
         }
         
         /// <summary>Sets the stub of IBelvonoRequest.SetNeedEncrypt(Boolean needEncrypt)</summary>
-        void Belvono.Api.Request.IBelvonoRequest<T>.SetNeedEncrypt(bool needEncrypt)
+        void Belvono.Api.IBelvonoRequest<T>.SetNeedEncrypt(bool needEncrypt)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Action<bool> caller = ((Belvono.Api.Request.IBelvonoRequest<T>)this).SetNeedEncrypt;
+                FakesDelegates.Action<bool> caller = ((Belvono.Api.IBelvonoRequest<T>)this).SetNeedEncrypt;
                 // The flag is recorded on every call, so tests can check both true and false
                 // settings.
                 observer.Enter(typeof(IBelvonoRequest<T>), caller, needEncrypt);
@@ -320,12 +320,12 @@ namespace Belvono.Api.Request.Fakes
         }
         
         /// <summary>Sets the stub of IBelvonoRequest.SetNotifyUrl(String notifyUrl)</summary>
-        void Belvono.Api.Request.IBelvonoRequest<T>.SetNotifyUrl(string notifyUrl)
+        void Belvono.Api.IBelvonoRequest<T>.SetNotifyUrl(string notifyUrl)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Action<string> caller = ((Belvono.Api.Request.IBelvonoRequest<T>)this).SetNotifyUrl;
+                FakesDelegates.Action<string> caller = ((Belvono.Api.IBelvonoRequest<T>)this).SetNotifyUrl;
                 // The callback address is recorded before the test's action sees it.
                 observer.Enter(typeof(IBelvonoRequest<T>), caller, notifyUrl);
             }
@@ -341,12 +341,12 @@ namespace Belvono.Api.Request.Fakes
         }
         
         /// <summary>Sets the stub of IBelvonoRequest.SetProdCode(String prodCode)</summary>
-        void Belvono.Api.Request.IBelvonoRequest<T>.SetProdCode(string prodCode)
+        void Belvono.Api.IBelvonoRequest<T>.SetProdCode(string prodCode)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Action<string> caller = ((Belvono.Api.Request.IBelvonoRequest<T>)this).SetProdCode;
+                FakesDelegates.Action<string> caller = ((Belvono.Api.IBelvonoRequest<T>)this).SetProdCode;
                 // The product code is recorded first, even if the action then throws.
                 observer.Enter(typeof(IBelvonoRequest<T>), caller, prodCode);
             }
@@ -361,12 +361,12 @@ namespace Belvono.Api.Request.Fakes
         }
         
         /// <summary>Sets the stub of IBelvonoRequest.SetTerminalInfo(String terminalInfo)</summary>
-        void Belvono.Api.Request.IBelvonoRequest<T>.SetTerminalInfo(string terminalInfo)
+        void Belvono.Api.IBelvonoRequest<T>.SetTerminalInfo(string terminalInfo)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Action<string> caller = ((Belvono.Api.Request.IBelvonoRequest<T>)this).SetTerminalInfo;
+                FakesDelegates.Action<string> caller = ((Belvono.Api.IBelvonoRequest<T>)this).SetTerminalInfo;
                 // Terminal details reach the observer unchanged and before the action runs.
                 observer.Enter(typeof(IBelvonoRequest<T>), caller, terminalInfo);
             }
@@ -381,12 +381,12 @@ namespace Belvono.Api.Request.Fakes
         }
         
         /// <summary>Sets the stub of IBelvonoRequest.SetTerminalType(String terminalType)</summary>
-        void Belvono.Api.Request.IBelvonoRequest<T>.SetTerminalType(string terminalType)
+        void Belvono.Api.IBelvonoRequest<T>.SetTerminalType(string terminalType)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Action<string> caller = ((Belvono.Api.Request.IBelvonoRequest<T>)this).SetTerminalType;
+                FakesDelegates.Action<string> caller = ((Belvono.Api.IBelvonoRequest<T>)this).SetTerminalType;
                 // The terminal type is recorded before any test handling, the same as for the
                 // other setters.
                 observer.Enter(typeof(IBelvonoRequest<T>), caller, terminalType);

@@ -227,7 +227,7 @@ namespace Belvono.Api.Response.Fakes
                 {
                     // No Uncurrify is needed here because the delegate already takes the instance;
                     // the cast only fixes the exact delegate type.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<@global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse, string>)value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse), null, "get_Code", typeof(string), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse, string>)value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse), null, "get_Code", typeof(string), new global::System.Type[] {});
                 }
             }
 
@@ -244,7 +244,7 @@ namespace Belvono.Api.Response.Fakes
                 {
                     // This replaces set_Code on every instance, and each call passes the target
                     // object and the new string to the delegate.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<@global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse, string>)value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse), null, "set_Code", typeof(void), new global::System.Type[] { typeof(string) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse, string>)value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse), null, "set_Code", typeof(void), new global::System.Type[] { typeof(string) });
                 }
             }
             /// <summary>
@@ -259,7 +259,7 @@ namespace Belvono.Api.Response.Fakes
                 set
                 {
                     // Get_Data is detoured for every instance, with the object passed in first.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<@global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse, string>)value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse), null, "get_Data", typeof(string), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse, string>)value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse), null, "get_Data", typeof(string), new global::System.Type[] {});
                 }
             }
 
@@ -276,7 +276,7 @@ namespace Belvono.Api.Response.Fakes
                 {
                     // Set_Data is replaced on every instance, so no object stores Data unless the
                     // delegate does.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<@global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse, string>)value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse), null, "set_Data", typeof(void), new global::System.Type[] { typeof(string) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse, string>)value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse), null, "set_Data", typeof(void), new global::System.Type[] { typeof(string) });
                 }
             }
             /// <summary>
@@ -291,7 +291,7 @@ namespace Belvono.Api.Response.Fakes
                 set
                 {
                     // Get_Msg is detoured for every instance, with the object passed in first.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<@global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse, string>)value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse), null, "get_Msg", typeof(string), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse, string>)value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse), null, "get_Msg", typeof(string), new global::System.Type[] {});
                 }
             }
 
@@ -308,7 +308,7 @@ namespace Belvono.Api.Response.Fakes
                 {
                     // Set_Msg is replaced on every instance, so no object stores Msg unless the
                     // delegate does.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<@global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse, string>)value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse), null, "set_Msg", typeof(void), new global::System.Type[] { typeof(string) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse, string>)value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMessagespecifyPushResponse), null, "set_Msg", typeof(void), new global::System.Type[] { typeof(string) });
                 }
             }
         }

@@ -110,7 +110,7 @@ namespace Belvono.Api.Response.Fakes
                 // The return type must be the closed List<ListListSmMockModel> type to match the
                 // accessor. Callers get exactly the list object the delegate returns, including
                 // null, so changes they make to it show up in the test's list.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Belvono.Api.Response.AlipayMobilePublicMockListsmlistApiResponse, global::System.Collections.Generic.List<global::Belvono.Api.Domain.ListListSmMockModel>>(value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMockListsmlistApiResponse), this.Instance, "get_ListSmModelList", typeof(global::System.Collections.Generic.List<@global::Belvono.Api.Domain.ListListSmMockModel>), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Belvono.Api.Response.AlipayMobilePublicMockListsmlistApiResponse, global::System.Collections.Generic.List<global::Belvono.Api.Domain.ListListSmMockModel>>(value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMockListsmlistApiResponse), this.Instance, "get_ListSmModelList", typeof(global::System.Collections.Generic.List<global::Belvono.Api.Domain.ListListSmMockModel>), new global::System.Type[] {});
             }
         }
         /// <summary>
@@ -127,7 +127,7 @@ namespace Belvono.Api.Response.Fakes
                 // This runs instead of the real setter for this instance only. The list passed in
                 // goes to the delegate as the same reference and is dropped unless the delegate
                 // keeps it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Belvono.Api.Response.AlipayMobilePublicMockListsmlistApiResponse, global::System.Collections.Generic.List<global::Belvono.Api.Domain.ListListSmMockModel>>(value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMockListsmlistApiResponse), this.Instance, "set_ListSmModelList", typeof(void), new global::System.Type[] { typeof(global::System.Collections.Generic.List<@global::Belvono.Api.Domain.ListListSmMockModel>) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Belvono.Api.Response.AlipayMobilePublicMockListsmlistApiResponse, global::System.Collections.Generic.List<global::Belvono.Api.Domain.ListListSmMockModel>>(value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMockListsmlistApiResponse), this.Instance, "set_ListSmModelList", typeof(void), new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::Belvono.Api.Domain.ListListSmMockModel>) });
             }
         }
         /// <summary>
@@ -148,7 +148,7 @@ namespace Belvono.Api.Response.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ListSmModelList",20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<@global::Belvono.Api.Response.AlipayMobilePublicMockListsmlistApiResponse, global::System.Collections.Generic.List<@global::Belvono.Api.Domain.ListListSmMockModel>>)value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMockListsmlistApiResponse), null, "get_ListSmModelList", typeof(global::System.Collections.Generic.List<@global::Belvono.Api.Domain.ListListSmMockModel>), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Belvono.Api.Response.AlipayMobilePublicMockListsmlistApiResponse, global::System.Collections.Generic.List<global::Belvono.Api.Domain.ListListSmMockModel>>)value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMockListsmlistApiResponse), null, "get_ListSmModelList", typeof(global::System.Collections.Generic.List<global::Belvono.Api.Domain.ListListSmMockModel>), new global::System.Type[] {});
                 }
             }
 
@@ -165,7 +165,7 @@ namespace Belvono.Api.Response.Fakes
                 {
                     // The setter is replaced on every instance, so ListSmModelList is never stored
                     // unless the delegate does it.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<@global::Belvono.Api.Response.AlipayMobilePublicMockListsmlistApiResponse, global::System.Collections.Generic.List<@global::Belvono.Api.Domain.ListListSmMockModel>>)value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMockListsmlistApiResponse), null, "set_ListSmModelList", typeof(void), new global::System.Type[] { typeof(global::System.Collections.Generic.List<@global::Belvono.Api.Domain.ListListSmMockModel>) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Belvono.Api.Response.AlipayMobilePublicMockListsmlistApiResponse, global::System.Collections.Generic.List<global::Belvono.Api.Domain.ListListSmMockModel>>)value), typeof(global::Belvono.Api.Response.AlipayMobilePublicMockListsmlistApiResponse), null, "set_ListSmModelList", typeof(void), new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::Belvono.Api.Domain.ListListSmMockModel>) });
                 }
             }
         }
