@@ -44,11 +44,9 @@ namespace ZALLEVIO.WebForm
             htmlString = Regex.Replace(htmlString, @"&(copy|#169);", "\xa9", RegexOptions.IgnoreCase);
             // Numeric entities not decoded above are dropped entirely.
             htmlString = Regex.Replace(htmlString, @"&#(\d+);", "", RegexOptions.IgnoreCase);
-            // String.Replace returns a new string and the result is discarded here, so these three
-            // calls leave htmlString unchanged.
-            htmlString.Replace("<", "");
-            htmlString.Replace(">", "");
-            htmlString.Replace("\r\n", "");
+            htmlString = htmlString.Replace("<", "");
+            htmlString = htmlString.Replace(">", "");
+            htmlString = htmlString.Replace("\r\n", "");
             // The decoded text is HTML-encoded again, so the result is safe to write into a page
             // as text; this needs a current HTTP context.
             htmlString = HttpContext.Current.Server.HtmlEncode(htmlString).Trim();

@@ -103,9 +103,8 @@ namespace ZALLEVIO.WebForm
                 // The file stream is disposed by the using block before the connection is closed.
                 using (FileStream fs = File.OpenRead(filePath))
                 {
-                    // The data is written to the stored _ftpDirectory value itself, used as the
-                    // remote path.
-                    sftp.UploadFile(fs, _ftpDirectory);
+                    // The file keeps its local name inside the stored _ftpDirectory.
+                    sftp.UploadFile(fs, _ftpDirectory + "/" + Path.GetFileName(filePath));
                 }
                 // Close runs only when the upload succeeds; after an exception the connection is
                 // left open until the next Open reuses it.
@@ -114,6 +113,7 @@ namespace ZALLEVIO.WebForm
             }
             catch (Exception ex)
             {
+                result = false;
                 LogFile.AddErrorLog(ex);
             }
             return result;
@@ -151,6 +151,7 @@ namespace ZALLEVIO.WebForm
             }
             catch (Exception ex)
             {
+                result = false;
                 LogFile.AddErrorLog(ex);
             }
             return result;
@@ -177,6 +178,7 @@ namespace ZALLEVIO.WebForm
             }
             catch (Exception ex)
             {
+                result = false;
                 LogFile.AddErrorLog(ex);
             }
             return result;
@@ -205,6 +207,7 @@ namespace ZALLEVIO.WebForm
             }
             catch (Exception ex)
             {
+                result = false;
                 LogFile.AddErrorLog(ex);
             }
             return result;

@@ -1,0 +1,20 @@
+using Xunit;
+
+namespace Tests.WebForm
+{
+    public class CacheManagerTests : IClassFixture<WebSite>
+    {
+        readonly WebSite site;
+        public CacheManagerTests(WebSite site) { this.site = site; }
+
+        [Fact]
+        public void CacheOutlivesTheRequestUntilRemoved()
+        {
+            Assert.Equal("(null)", site.Job("getcache", "menu"));
+            site.Job("setcache", "menu", "home|about");
+            Assert.Equal("home|about", site.Job("getcache", "menu"));
+            site.Job("removecache", "menu");
+            Assert.Equal("(null)", site.Job("getcache", "menu"));
+        }
+    }
+}
