@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Text;
 using System.Web;
 using System.Xml.Serialization;
+using Belvono.Api.Parser;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 
@@ -148,11 +149,17 @@ namespace Belvono.Api.Util
         }
 
         /// <summary>
-        /// The JSON of a model: each property under the name of its [XmlElement] or [XmlArray]
-        /// (a list is a plain array); unset properties and unnamed ones are left out.
+        /// The JSON of a model (by BelvonoModelParser): each property under the name of its
+        /// [XmlElement] or [XmlArray] (a list is a plain array); unset properties and unnamed
+        /// ones are left out.
         /// </summary>
         public static string ObjToJson(object obj)
         {
+            BelvonoObject model = obj as BelvonoObject;
+            if (model != null)
+            {
+                return new BelvonoModelParser().serializeBelvonoObject(model).ToString();
+            }
             return JsonConvert.SerializeObject(obj, JsonSettings);
         }
 
