@@ -14,5 +14,11 @@ namespace Belvono.Api.Domain
         /// </summary>
         [XmlElement("task_id")]
         public string TaskId { get; set; }
+
+        /// <summary>
+        /// 圈人组Id
+        /// </summary>
+        [XmlElement("crowd_group_id")]
+        public string CrowdGroupId { get; set; }
     }
 }

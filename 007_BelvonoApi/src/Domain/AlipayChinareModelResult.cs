@@ -1,0 +1,36 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Belvono.Api.Domain
+{
+    /// <summary>
+    /// AlipayChinareModelResult Data Structure.
+    /// </summary>
+    [Serializable]
+    public class AlipayChinareModelResult : BelvonoObject
+    {
+        /// <summary>
+        /// Id
+        /// </summary>
+        [XmlElement("id")]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Rule id
+        /// </summary>
+        [XmlElement("rule_id")]
+        public string RuleId { get; set; }
+
+        /// <summary>
+        /// Rule result
+        /// </summary>
+        [XmlElement("rule_result")]
+        public string RuleResult { get; set; }
+
+        /// <summary>
+        /// Trans id
+        /// </summary>
+        [XmlElement("trans_id")]
+        public string TransId { get; set; }
+    }
+}

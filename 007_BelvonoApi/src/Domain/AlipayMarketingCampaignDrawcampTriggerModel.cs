@@ -1,0 +1,24 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Belvono.Api.Domain
+{
+    /// <summary>
+    /// AlipayMarketingCampaignDrawcampTriggerModel Data Structure.
+    /// </summary>
+    [Serializable]
+    public class AlipayMarketingCampaignDrawcampTriggerModel : BelvonoObject
+    {
+        /// <summary>
+        /// Camp id
+        /// </summary>
+        [XmlElement("camp_id")]
+        public string CampId { get; set; }
+
+        /// <summary>
+        /// User id
+        /// </summary>
+        [XmlElement("user_id")]
+        public string UserId { get; set; }
+    }
+}

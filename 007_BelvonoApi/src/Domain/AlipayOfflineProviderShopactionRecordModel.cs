@@ -1,0 +1,54 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Belvono.Api.Domain
+{
+    /// <summary>
+    /// AlipayOfflineProviderShopactionRecordModel Data Structure.
+    /// </summary>
+    [Serializable]
+    public class AlipayOfflineProviderShopactionRecordModel : BelvonoObject
+    {
+        /// <summary>
+        /// Action detail
+        /// </summary>
+        [XmlElement("action_detail")]
+        public string ActionDetail { get; set; }
+
+        /// <summary>
+        /// Action outer id
+        /// </summary>
+        [XmlElement("action_outer_id")]
+        public string ActionOuterId { get; set; }
+
+        /// <summary>
+        /// Action type
+        /// </summary>
+        [XmlElement("action_type")]
+        public string ActionType { get; set; }
+
+        /// <summary>
+        /// Date time
+        /// </summary>
+        [XmlElement("date_time")]
+        public string DateTime { get; set; }
+
+        /// <summary>
+        /// Entity
+        /// </summary>
+        [XmlElement("entity")]
+        public string Entity { get; set; }
+
+        /// <summary>
+        /// Industry
+        /// </summary>
+        [XmlElement("industry")]
+        public string Industry { get; set; }
+
+        /// <summary>
+        /// Outer shop do
+        /// </summary>
+        [XmlElement("outer_shop_do")]
+        public OuterShopDO OuterShopDo { get; set; }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Belvono.Api.Domain
+{
+    /// <summary>
+    /// ContentPicture Data Structure.
+    /// </summary>
+    [Serializable]
+    public class ContentPicture : BelvonoObject
+    {
+        /// <summary>
+        /// Location
+        /// </summary>
+        [XmlElement("location")]
+        public string Location { get; set; }
+
+        /// <summary>
+        /// Name
+        /// </summary>
+        [XmlElement("name")]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Type
+        /// </summary>
+        [XmlElement("type")]
+        public string Type { get; set; }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Belvono.Api.Domain
+{
+    /// <summary>
+    /// QueryInstBillDetail Data Structure.
+    /// </summary>
+    [Serializable]
+    public class QueryInstBillDetail : BelvonoObject
+    {
+        /// <summary>
+        /// Key
+        /// </summary>
+        [XmlElement("key")]
+        public string Key { get; set; }
+
+        /// <summary>
+        /// Name
+        /// </summary>
+        [XmlElement("name")]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Value
+        /// </summary>
+        [XmlElement("value")]
+        public string Value { get; set; }
+    }
+}
