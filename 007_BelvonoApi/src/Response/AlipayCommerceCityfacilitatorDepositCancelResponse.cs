@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayCommerceCityfacilitatorDepositCancelResponse.
+    /// </summary>
+    public class AlipayCommerceCityfacilitatorDepositCancelResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayCommerceCityfacilitatorDepositConfirmResponse.
+    /// </summary>
+    public class AlipayCommerceCityfacilitatorDepositConfirmResponse : BelvonoResponse
+    {
+    }
+}

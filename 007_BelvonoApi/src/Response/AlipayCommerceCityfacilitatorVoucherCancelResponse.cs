@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayCommerceCityfacilitatorVoucherCancelResponse.
+    /// </summary>
+    public class AlipayCommerceCityfacilitatorVoucherCancelResponse : BelvonoResponse
+    {
+    }
+}

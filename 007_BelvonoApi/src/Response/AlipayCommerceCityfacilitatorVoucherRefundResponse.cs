@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayCommerceCityfacilitatorVoucherRefundResponse.
+    /// </summary>
+    public class AlipayCommerceCityfacilitatorVoucherRefundResponse : BelvonoResponse
+    {
+    }
+}

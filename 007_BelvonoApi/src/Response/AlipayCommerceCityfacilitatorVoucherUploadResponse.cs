@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayCommerceCityfacilitatorVoucherUploadResponse.
+    /// </summary>
+    public class AlipayCommerceCityfacilitatorVoucherUploadResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayCommerceMedicalInstcardBindResponse.
+    /// </summary>
+    public class AlipayCommerceMedicalInstcardBindResponse : BelvonoResponse
+    {
+    }
+}

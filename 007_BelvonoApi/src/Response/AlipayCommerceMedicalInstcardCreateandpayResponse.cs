@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayCommerceMedicalInstcardCreateandpayResponse.
+    /// </summary>
+    public class AlipayCommerceMedicalInstcardCreateandpayResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayCommerceTransportOfflinepayRecordVerifyResponse.
+    /// </summary>
+    public class AlipayCommerceTransportOfflinepayRecordVerifyResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayDataDataserviceSdfsdfResponse.
+    /// </summary>
+    public class AlipayDataDataserviceSdfsdfResponse : BelvonoResponse
+    {
+    }
+}

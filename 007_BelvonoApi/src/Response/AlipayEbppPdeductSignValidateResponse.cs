@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEbppPdeductSignValidateResponse.
+    /// </summary>
+    public class AlipayEbppPdeductSignValidateResponse : BelvonoResponse
+    {
+    }
+}

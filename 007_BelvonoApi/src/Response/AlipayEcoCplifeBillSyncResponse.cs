@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoCplifeBillSyncResponse.
+    /// </summary>
+    public class AlipayEcoCplifeBillSyncResponse : BelvonoResponse
+    {
+    }
+}

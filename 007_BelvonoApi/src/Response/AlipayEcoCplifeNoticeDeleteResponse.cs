@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoCplifeNoticeDeleteResponse.
+    /// </summary>
+    public class AlipayEcoCplifeNoticeDeleteResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoCplifeRepairStatusUpdateResponse.
+    /// </summary>
+    public class AlipayEcoCplifeRepairStatusUpdateResponse : BelvonoResponse
+    {
+    }
+}

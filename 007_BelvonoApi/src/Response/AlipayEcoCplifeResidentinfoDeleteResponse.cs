@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoCplifeResidentinfoDeleteResponse.
+    /// </summary>
+    public class AlipayEcoCplifeResidentinfoDeleteResponse : BelvonoResponse
+    {
+    }
+}

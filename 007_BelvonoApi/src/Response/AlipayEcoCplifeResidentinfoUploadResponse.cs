@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoCplifeResidentinfoUploadResponse.
+    /// </summary>
+    public class AlipayEcoCplifeResidentinfoUploadResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoCplifeRoominfoDeleteResponse.
+    /// </summary>
+    public class AlipayEcoCplifeRoominfoDeleteResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoCplifeUseridentityStatusUpdateResponse.
+    /// </summary>
+    public class AlipayEcoCplifeUseridentityStatusUpdateResponse : BelvonoResponse
+    {
+    }
+}

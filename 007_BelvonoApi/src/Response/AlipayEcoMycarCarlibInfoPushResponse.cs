@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoMycarCarlibInfoPushResponse.
+    /// </summary>
+    public class AlipayEcoMycarCarlibInfoPushResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoMycarMaintainOrderstatusUpdateResponse.
+    /// </summary>
+    public class AlipayEcoMycarMaintainOrderstatusUpdateResponse : BelvonoResponse
+    {
+    }
+}

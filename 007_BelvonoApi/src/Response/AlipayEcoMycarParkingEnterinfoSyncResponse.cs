@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoMycarParkingEnterinfoSyncResponse.
+    /// </summary>
+    public class AlipayEcoMycarParkingEnterinfoSyncResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoMycarParkingExitinfoSyncResponse.
+    /// </summary>
+    public class AlipayEcoMycarParkingExitinfoSyncResponse : BelvonoResponse
+    {
+    }
+}

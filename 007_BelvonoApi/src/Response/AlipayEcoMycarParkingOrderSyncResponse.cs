@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoMycarParkingOrderSyncResponse.
+    /// </summary>
+    public class AlipayEcoMycarParkingOrderSyncResponse : BelvonoResponse
+    {
+    }
+}

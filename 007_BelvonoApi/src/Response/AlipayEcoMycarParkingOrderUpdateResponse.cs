@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoMycarParkingOrderUpdateResponse.
+    /// </summary>
+    public class AlipayEcoMycarParkingOrderUpdateResponse : BelvonoResponse
+    {
+    }
+}

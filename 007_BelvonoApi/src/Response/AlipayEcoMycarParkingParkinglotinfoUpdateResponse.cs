@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoMycarParkingParkinglotinfoUpdateResponse.
+    /// </summary>
+    public class AlipayEcoMycarParkingParkinglotinfoUpdateResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoMycarPromoTicketSyncResponse.
+    /// </summary>
+    public class AlipayEcoMycarPromoTicketSyncResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoMycarPromoVoucherVerifyResponse.
+    /// </summary>
+    public class AlipayEcoMycarPromoVoucherVerifyResponse : BelvonoResponse
+    {
+    }
+}

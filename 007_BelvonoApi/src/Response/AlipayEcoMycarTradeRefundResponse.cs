@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoMycarTradeRefundResponse.
+    /// </summary>
+    public class AlipayEcoMycarTradeRefundResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoMycarViolationCityPushResponse.
+    /// </summary>
+    public class AlipayEcoMycarViolationCityPushResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoMycarViolationInfoPushResponse.
+    /// </summary>
+    public class AlipayEcoMycarViolationInfoPushResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayEcoWelfareCodeSyncResponse.
+    /// </summary>
+    public class AlipayEcoWelfareCodeSyncResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,28 @@
+using System.Xml.Serialization;
+
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayFlashsalesStockSyncUpdateResponse.
+    /// </summary>
+    public class AlipayFlashsalesStockSyncUpdateResponse : BelvonoResponse
+    {
+        /// <summary>
+        /// Biz result
+        /// </summary>
+        [XmlElement("biz_result")]
+        public string BizResult { get; set; }
+
+        /// <summary>
+        /// Error code
+        /// </summary>
+        [XmlElement("error_code")]
+        public string ErrorCode { get; set; }
+
+        /// <summary>
+        /// Success
+        /// </summary>
+        [XmlElement("success")]
+        public string Success { get; set; }
+    }
+}

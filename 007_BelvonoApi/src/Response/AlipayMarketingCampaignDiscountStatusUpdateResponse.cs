@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMarketingCampaignDiscountStatusUpdateResponse.
+    /// </summary>
+    public class AlipayMarketingCampaignDiscountStatusUpdateResponse : BelvonoResponse
+    {
+    }
+}

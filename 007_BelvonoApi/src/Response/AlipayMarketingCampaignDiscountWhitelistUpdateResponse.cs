@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMarketingCampaignDiscountWhitelistUpdateResponse.
+    /// </summary>
+    public class AlipayMarketingCampaignDiscountWhitelistUpdateResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMarketingCampaignDrawcampQueryResponse.
+    /// </summary>
+    public class AlipayMarketingCampaignDrawcampQueryResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMarketingCdpAdvertiseModifyResponse.
+    /// </summary>
+    public class AlipayMarketingCdpAdvertiseModifyResponse : BelvonoResponse
+    {
+    }
+}

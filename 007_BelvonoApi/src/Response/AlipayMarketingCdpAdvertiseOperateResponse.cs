@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMarketingCdpAdvertiseOperateResponse.
+    /// </summary>
+    public class AlipayMarketingCdpAdvertiseOperateResponse : BelvonoResponse
+    {
+    }
+}

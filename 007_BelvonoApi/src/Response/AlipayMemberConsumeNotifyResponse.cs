@@ -1,0 +1,34 @@
+using System.Xml.Serialization;
+
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMemberConsumeNotifyResponse.
+    /// </summary>
+    public class AlipayMemberConsumeNotifyResponse : BelvonoResponse
+    {
+        /// <summary>
+        /// Error code
+        /// </summary>
+        [XmlElement("error_code")]
+        public string ErrorCode { get; set; }
+
+        /// <summary>
+        /// Error msg
+        /// </summary>
+        [XmlElement("error_msg")]
+        public string ErrorMsg { get; set; }
+
+        /// <summary>
+        /// Ext card no
+        /// </summary>
+        [XmlElement("ext_card_no")]
+        public string ExtCardNo { get; set; }
+
+        /// <summary>
+        /// Success
+        /// </summary>
+        [XmlElement("success")]
+        public string Success { get; set; }
+    }
+}

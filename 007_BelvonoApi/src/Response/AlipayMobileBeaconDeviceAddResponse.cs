@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMobileBeaconDeviceAddResponse.
+    /// </summary>
+    public class AlipayMobileBeaconDeviceAddResponse : BelvonoResponse
+    {
+    }
+}

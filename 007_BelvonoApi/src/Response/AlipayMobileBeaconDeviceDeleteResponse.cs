@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMobileBeaconDeviceDeleteResponse.
+    /// </summary>
+    public class AlipayMobileBeaconDeviceDeleteResponse : BelvonoResponse
+    {
+    }
+}

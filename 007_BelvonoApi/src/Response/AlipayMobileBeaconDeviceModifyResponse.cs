@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMobileBeaconDeviceModifyResponse.
+    /// </summary>
+    public class AlipayMobileBeaconDeviceModifyResponse : BelvonoResponse
+    {
+    }
+}

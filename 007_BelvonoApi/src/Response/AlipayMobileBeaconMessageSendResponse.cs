@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMobileBeaconMessageSendResponse.
+    /// </summary>
+    public class AlipayMobileBeaconMessageSendResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMobilePublicAccountDeleteResponse.
+    /// </summary>
+    public class AlipayMobilePublicAccountDeleteResponse : BelvonoResponse
+    {
+    }
+}

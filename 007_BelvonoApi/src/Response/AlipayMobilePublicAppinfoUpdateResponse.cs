@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMobilePublicAppinfoUpdateResponse.
+    /// </summary>
+    public class AlipayMobilePublicAppinfoUpdateResponse : BelvonoResponse
+    {
+    }
+}

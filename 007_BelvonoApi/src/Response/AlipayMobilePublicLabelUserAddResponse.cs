@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMobilePublicLabelUserAddResponse.
+    /// </summary>
+    public class AlipayMobilePublicLabelUserAddResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMobilePublicLabelUserDeleteResponse.
+    /// </summary>
+    public class AlipayMobilePublicLabelUserDeleteResponse : BelvonoResponse
+    {
+    }
+}

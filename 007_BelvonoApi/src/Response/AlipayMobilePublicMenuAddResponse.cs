@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMobilePublicMenuAddResponse.
+    /// </summary>
+    public class AlipayMobilePublicMenuAddResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMobilePublicMenuDeleteResponse.
+    /// </summary>
+    public class AlipayMobilePublicMenuDeleteResponse : BelvonoResponse
+    {
+    }
+}

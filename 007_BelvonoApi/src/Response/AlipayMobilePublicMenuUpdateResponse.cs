@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMobilePublicMenuUpdateResponse.
+    /// </summary>
+    public class AlipayMobilePublicMenuUpdateResponse : BelvonoResponse
+    {
+    }
+}

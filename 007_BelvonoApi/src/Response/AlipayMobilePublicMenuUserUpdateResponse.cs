@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMobilePublicMenuUserUpdateResponse.
+    /// </summary>
+    public class AlipayMobilePublicMenuUserUpdateResponse : BelvonoResponse
+    {
+    }
+}

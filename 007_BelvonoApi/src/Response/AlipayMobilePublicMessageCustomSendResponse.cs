@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMobilePublicMessageCustomSendResponse.
+    /// </summary>
+    public class AlipayMobilePublicMessageCustomSendResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMobilePublicMessageSingleSendResponse.
+    /// </summary>
+    public class AlipayMobilePublicMessageSingleSendResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMobilePublicTemplateMessageDeleteResponse.
+    /// </summary>
+    public class AlipayMobilePublicTemplateMessageDeleteResponse : BelvonoResponse
+    {
+    }
+}

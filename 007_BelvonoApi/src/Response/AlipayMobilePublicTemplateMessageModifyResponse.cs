@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMobilePublicTemplateMessageModifyResponse.
+    /// </summary>
+    public class AlipayMobilePublicTemplateMessageModifyResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMobileStdPublicMessageCustomSendResponse.
+    /// </summary>
+    public class AlipayMobileStdPublicMessageCustomSendResponse : BelvonoResponse
+    {
+    }
+}

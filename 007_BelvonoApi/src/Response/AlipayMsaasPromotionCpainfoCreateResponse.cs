@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayMsaasPromotionCpainfoCreateResponse.
+    /// </summary>
+    public class AlipayMsaasPromotionCpainfoCreateResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOfflineMarketProductUsedetailResponse.
+    /// </summary>
+    public class AlipayOfflineMarketProductUsedetailResponse : BelvonoResponse
+    {
+    }
+}

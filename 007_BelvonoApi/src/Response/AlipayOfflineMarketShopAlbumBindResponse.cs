@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOfflineMarketShopAlbumBindResponse.
+    /// </summary>
+    public class AlipayOfflineMarketShopAlbumBindResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOfflineMarketShopAlbumCreateResponse.
+    /// </summary>
+    public class AlipayOfflineMarketShopAlbumCreateResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOfflineMarketShopAlbumDeleteResponse.
+    /// </summary>
+    public class AlipayOfflineMarketShopAlbumDeleteResponse : BelvonoResponse
+    {
+    }
+}

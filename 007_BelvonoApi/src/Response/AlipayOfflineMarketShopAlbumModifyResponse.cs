@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOfflineMarketShopAlbumModifyResponse.
+    /// </summary>
+    public class AlipayOfflineMarketShopAlbumModifyResponse : BelvonoResponse
+    {
+    }
+}

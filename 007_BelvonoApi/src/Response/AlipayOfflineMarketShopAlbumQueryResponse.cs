@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOfflineMarketShopAlbumQueryResponse.
+    /// </summary>
+    public class AlipayOfflineMarketShopAlbumQueryResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOfflineMarketShopAlbumUnbindResponse.
+    /// </summary>
+    public class AlipayOfflineMarketShopAlbumUnbindResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOfflineMarketingVoucherUseResponse.
+    /// </summary>
+    public class AlipayOfflineMarketingVoucherUseResponse : BelvonoResponse
+    {
+    }
+}

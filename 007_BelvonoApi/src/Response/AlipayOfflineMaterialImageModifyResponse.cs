@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOfflineMaterialImageModifyResponse.
+    /// </summary>
+    public class AlipayOfflineMaterialImageModifyResponse : BelvonoResponse
+    {
+    }
+}

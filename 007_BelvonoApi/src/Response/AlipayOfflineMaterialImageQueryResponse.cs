@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOfflineMaterialImageQueryResponse.
+    /// </summary>
+    public class AlipayOfflineMaterialImageQueryResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOfflineProviderMonitorLogSyncResponse.
+    /// </summary>
+    public class AlipayOfflineProviderMonitorLogSyncResponse : BelvonoResponse
+    {
+    }
+}

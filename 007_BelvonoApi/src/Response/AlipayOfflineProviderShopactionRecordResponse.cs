@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOfflineProviderShopactionRecordResponse.
+    /// </summary>
+    public class AlipayOfflineProviderShopactionRecordResponse : BelvonoResponse
+    {
+    }
+}

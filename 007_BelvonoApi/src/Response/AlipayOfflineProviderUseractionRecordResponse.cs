@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOfflineProviderUseractionRecordResponse.
+    /// </summary>
+    public class AlipayOfflineProviderUseractionRecordResponse : BelvonoResponse
+    {
+    }
+}

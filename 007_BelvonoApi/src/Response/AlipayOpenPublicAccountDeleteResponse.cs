@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenPublicAccountDeleteResponse.
+    /// </summary>
+    public class AlipayOpenPublicAccountDeleteResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenPublicLabelDeleteResponse.
+    /// </summary>
+    public class AlipayOpenPublicLabelDeleteResponse : BelvonoResponse
+    {
+    }
+}

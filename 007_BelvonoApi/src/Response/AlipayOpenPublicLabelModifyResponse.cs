@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenPublicLabelModifyResponse.
+    /// </summary>
+    public class AlipayOpenPublicLabelModifyResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenPublicLabelUserCreateResponse.
+    /// </summary>
+    public class AlipayOpenPublicLabelUserCreateResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenPublicLabelUserDeleteResponse.
+    /// </summary>
+    public class AlipayOpenPublicLabelUserDeleteResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenPublicLifeMsgRecallResponse.
+    /// </summary>
+    public class AlipayOpenPublicLifeMsgRecallResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenPublicMenuCreateResponse.
+    /// </summary>
+    public class AlipayOpenPublicMenuCreateResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenPublicMenuModifyResponse.
+    /// </summary>
+    public class AlipayOpenPublicMenuModifyResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenPublicMessageLabelSendResponse.
+    /// </summary>
+    public class AlipayOpenPublicMessageLabelSendResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenPublicMessageSingleSendResponse.
+    /// </summary>
+    public class AlipayOpenPublicMessageSingleSendResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenPublicMultimediaDownloadProxyResponse.
+    /// </summary>
+    public class AlipayOpenPublicMultimediaDownloadProxyResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenPublicPartnerMenuOperateResponse.
+    /// </summary>
+    public class AlipayOpenPublicPartnerMenuOperateResponse : BelvonoResponse
+    {
+    }
+}

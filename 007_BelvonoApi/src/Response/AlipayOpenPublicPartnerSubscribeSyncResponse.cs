@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenPublicPartnerSubscribeSyncResponse.
+    /// </summary>
+    public class AlipayOpenPublicPartnerSubscribeSyncResponse : BelvonoResponse
+    {
+    }
+}

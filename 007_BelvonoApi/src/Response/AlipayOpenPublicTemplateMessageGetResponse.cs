@@ -1,0 +1,22 @@
+using System.Xml.Serialization;
+
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenPublicTemplateMessageGetResponse.
+    /// </summary>
+    public class AlipayOpenPublicTemplateMessageGetResponse : BelvonoResponse
+    {
+        /// <summary>
+        /// Msg template id
+        /// </summary>
+        [XmlElement("msg_template_id")]
+        public string MsgTemplateId { get; set; }
+
+        /// <summary>
+        /// Template
+        /// </summary>
+        [XmlElement("template")]
+        public string Template { get; set; }
+    }
+}

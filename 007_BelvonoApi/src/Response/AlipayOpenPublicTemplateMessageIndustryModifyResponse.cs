@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenPublicTemplateMessageIndustryModifyResponse.
+    /// </summary>
+    public class AlipayOpenPublicTemplateMessageIndustryModifyResponse : BelvonoResponse
+    {
+    }
+}

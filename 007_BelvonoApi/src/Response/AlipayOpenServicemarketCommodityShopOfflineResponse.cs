@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenServicemarketCommodityShopOfflineResponse.
+    /// </summary>
+    public class AlipayOpenServicemarketCommodityShopOfflineResponse : BelvonoResponse
+    {
+    }
+}

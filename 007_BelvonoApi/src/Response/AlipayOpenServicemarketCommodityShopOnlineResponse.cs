@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenServicemarketCommodityShopOnlineResponse.
+    /// </summary>
+    public class AlipayOpenServicemarketCommodityShopOnlineResponse : BelvonoResponse
+    {
+    }
+}

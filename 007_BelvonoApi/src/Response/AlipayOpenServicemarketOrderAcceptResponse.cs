@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenServicemarketOrderAcceptResponse.
+    /// </summary>
+    public class AlipayOpenServicemarketOrderAcceptResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenServicemarketOrderItemCancelResponse.
+    /// </summary>
+    public class AlipayOpenServicemarketOrderItemCancelResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenServicemarketOrderItemCompleteResponse.
+    /// </summary>
+    public class AlipayOpenServicemarketOrderItemCompleteResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenServicemarketOrderItemConfirmResponse.
+    /// </summary>
+    public class AlipayOpenServicemarketOrderItemConfirmResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenServicemarketOrderNotifyResponse.
+    /// </summary>
+    public class AlipayOpenServicemarketOrderNotifyResponse : BelvonoResponse
+    {
+    }
+}

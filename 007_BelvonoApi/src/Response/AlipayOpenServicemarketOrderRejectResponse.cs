@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayOpenServicemarketOrderRejectResponse.
+    /// </summary>
+    public class AlipayOpenServicemarketOrderRejectResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,22 @@
+using System.Xml.Serialization;
+
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayPassTemplateAddResponse.
+    /// </summary>
+    public class AlipayPassTemplateAddResponse : BelvonoResponse
+    {
+        /// <summary>
+        /// Result
+        /// </summary>
+        [XmlElement("result")]
+        public string Result { get; set; }
+
+        /// <summary>
+        /// Success
+        /// </summary>
+        [XmlElement("success")]
+        public string Success { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayPcreditLoanApplyCreateResponse.
+    /// </summary>
+    public class AlipayPcreditLoanApplyCreateResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,22 @@
+using System.Xml.Serialization;
+
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipaySecurityProdFacerepoSearchResponse.
+    /// </summary>
+    public class AlipaySecurityProdFacerepoSearchResponse : BelvonoResponse
+    {
+        /// <summary>
+        /// Ext info
+        /// </summary>
+        [XmlElement("ext_info")]
+        public string ExtInfo { get; set; }
+
+        /// <summary>
+        /// Face id
+        /// </summary>
+        [XmlElement("face_id")]
+        public string FaceId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayTradeVendorpayDevicedataUploadResponse.
+    /// </summary>
+    public class AlipayTradeVendorpayDevicedataUploadResponse : BelvonoResponse
+    {
+    }
+}

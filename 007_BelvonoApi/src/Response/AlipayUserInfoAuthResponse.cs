@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// AlipayUserInfoAuthResponse.
+    /// </summary>
+    public class AlipayUserInfoAuthResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// ObsadexAuthInfoAuthqueryResponse.
+    /// </summary>
+    public class ObsadexAuthInfoAuthqueryResponse : BelvonoResponse
+    {
+    }
+}

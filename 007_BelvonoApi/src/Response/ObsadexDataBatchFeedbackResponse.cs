@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// ObsadexDataBatchFeedbackResponse.
+    /// </summary>
+    public class ObsadexDataBatchFeedbackResponse : BelvonoResponse
+    {
+    }
+}

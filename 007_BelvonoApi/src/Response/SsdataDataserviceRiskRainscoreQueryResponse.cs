@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// SsdataDataserviceRiskRainscoreQueryResponse.
+    /// </summary>
+    public class SsdataDataserviceRiskRainscoreQueryResponse : BelvonoResponse
+    {
+    }
+}

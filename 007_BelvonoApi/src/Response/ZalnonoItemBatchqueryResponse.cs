@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+using Belvono.Api.Domain;
+
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// ZalnonoItemBatchqueryResponse.
+    /// </summary>
+    public class ZalnonoItemBatchqueryResponse : BelvonoResponse
+    {
+        /// <summary>
+        /// Current page no
+        /// </summary>
+        [XmlElement("current_page_no")]
+        public string CurrentPageNo { get; set; }
+
+        /// <summary>
+        /// Item infos
+        /// </summary>
+        [XmlArray("item_infos")]
+        [XmlArrayItem("item_query_response")]
+        public List<ItemQueryResponse> ItemInfos { get; set; }
+
+        /// <summary>
+        /// Page size
+        /// </summary>
+        [XmlElement("page_size")]
+        public string PageSize { get; set; }
+
+        /// <summary>
+        /// Total items
+        /// </summary>
+        [XmlElement("total_items")]
+        public string TotalItems { get; set; }
+
+        /// <summary>
+        /// Total page no
+        /// </summary>
+        [XmlElement("total_page_no")]
+        public string TotalPageNo { get; set; }
+    }
+}

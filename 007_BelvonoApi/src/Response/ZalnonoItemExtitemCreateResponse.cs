@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// ZalnonoItemExtitemCreateResponse.
+    /// </summary>
+    public class ZalnonoItemExtitemCreateResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// ZalnonoItemExtitemUpdateResponse.
+    /// </summary>
+    public class ZalnonoItemExtitemUpdateResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// ZalnonoMarketingCampaignCrowdDeleteResponse.
+    /// </summary>
+    public class ZalnonoMarketingCampaignCrowdDeleteResponse : BelvonoResponse
+    {
+    }
+}

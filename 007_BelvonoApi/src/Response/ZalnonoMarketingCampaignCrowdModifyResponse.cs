@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// ZalnonoMarketingCampaignCrowdModifyResponse.
+    /// </summary>
+    public class ZalnonoMarketingCampaignCrowdModifyResponse : BelvonoResponse
+    {
+    }
+}

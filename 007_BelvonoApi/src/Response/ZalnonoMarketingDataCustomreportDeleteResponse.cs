@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// ZalnonoMarketingDataCustomreportDeleteResponse.
+    /// </summary>
+    public class ZalnonoMarketingDataCustomreportDeleteResponse : BelvonoResponse
+    {
+    }
+}

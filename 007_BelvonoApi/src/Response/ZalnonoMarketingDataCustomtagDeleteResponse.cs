@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// ZalnonoMarketingDataCustomtagDeleteResponse.
+    /// </summary>
+    public class ZalnonoMarketingDataCustomtagDeleteResponse : BelvonoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// ZalnonoMarketingDataMessageDeliverResponse.
+    /// </summary>
+    public class ZalnonoMarketingDataMessageDeliverResponse : BelvonoResponse
+    {
+    }
+}

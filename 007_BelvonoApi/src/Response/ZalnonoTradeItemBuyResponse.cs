@@ -1,0 +1,9 @@
+namespace Belvono.Api.Response
+{
+    /// <summary>
+    /// ZalnonoTradeItemBuyResponse.
+    /// </summary>
+    public class ZalnonoTradeItemBuyResponse : BelvonoResponse
+    {
+    }
+}
