@@ -1,0 +1,155 @@
+using System.Collections.Generic;
+
+using Belvono.Api;
+
+using Belvono.Api.Response;
+
+namespace Belvono.Api.Request
+{
+    /// <summary>
+    /// TOP API: alipay.acquire.close request
+    /// </summary>
+    public class AlipayAcquireCloseRequest : IBelvonoRequest<AlipayAcquireCloseResponse>
+    {
+        public AlipayAcquireCloseRequest()
+        {
+        }
+
+        private string notifyUrl;
+
+        private string returnUrl;
+
+        private bool needEncrypt=false;
+
+        private BelvonoObject bizModel;
+
+        private string TerminalType { get; set; }
+
+        private string TerminalInfo { get; set; }
+
+        private string ProdCode { get; set; }
+
+        private string ApiVersion { get; set; }
+
+        /// <summary>
+        /// Operator id
+        /// </summary>
+        public string OperatorId { get; set; }
+
+        /// <summary>
+        /// Out trade no
+        /// </summary>
+        public string OutTradeNo { get; set; }
+
+        /// <summary>
+        /// Trade no
+        /// </summary>
+        public string TradeNo { get; set; }
+
+        #region IBelvonoRequest Members
+
+        public void SetNotifyUrl(string notifyUrl)
+        {
+            this.notifyUrl=notifyUrl;
+        }
+
+        public string GetNotifyUrl()
+        {
+            return notifyUrl;
+        }
+
+        public void SetReturnUrl(string returnUrl)
+        {
+            this.returnUrl=returnUrl;
+        }
+
+        public string GetReturnUrl()
+        {
+            return returnUrl;
+        }
+
+        public void SetTerminalType(string terminalType)
+        {
+            this.TerminalType=terminalType;
+        }
+
+        public string GetTerminalType()
+        {
+            return this.TerminalType;
+        }
+
+        public void SetTerminalInfo(string terminalInfo)
+        {
+            this.TerminalInfo=terminalInfo;
+        }
+
+        public string GetTerminalInfo()
+        {
+            return this.TerminalInfo;
+        }
+
+        public void SetProdCode(string prodCode)
+        {
+            this.ProdCode=prodCode;
+        }
+
+        public string GetProdCode()
+        {
+            return this.ProdCode;
+        }
+
+        public void SetApiVersion(string apiVersion)
+        {
+            this.ApiVersion=apiVersion;
+        }
+
+        public string GetApiVersion()
+        {
+            return this.ApiVersion;
+        }
+
+        public void SetNeedEncrypt(bool needEncrypt)
+        {
+            this.needEncrypt=needEncrypt;
+        }
+
+        public bool GetNeedEncrypt()
+        {
+            return this.needEncrypt;
+        }
+
+        public string GetApiName()
+        {
+            return "alipay.acquire.close";
+        }
+
+        public IDictionary<string, string> GetParameters()
+        {
+            BelvonoDictionary parameters = new BelvonoDictionary();
+            if (bizModel != null) {
+                parameters.Add(BelvonoConstants.BIZ_CONTENT, bizModel.ToJson());
+            }
+            else {
+                parameters.Add(BelvonoConstants.NOTIFY_URL,notifyUrl);
+                parameters.Add(BelvonoConstants.RETURN_URL,returnUrl);
+
+                parameters.Add("operator_id", this.OperatorId);
+                parameters.Add("out_trade_no", this.OutTradeNo);
+                parameters.Add("trade_no", this.TradeNo);
+
+            }
+
+            return parameters;
+        }
+
+        public void SetBizModel(BelvonoObject bizModel)
+        {
+            this.bizModel = bizModel;
+        }
+
+        public BelvonoObject GetBizModel() {
+            return this.bizModel;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,191 @@
+using System.Collections.Generic;
+
+using Belvono.Api;
+
+using Belvono.Api.Response;
+
+namespace Belvono.Api.Request
+{
+    /// <summary>
+    /// TOP API: alipay.ecapiprod.data.put request
+    /// </summary>
+    public class AlipayEcapiprodDataPutRequest : IBelvonoRequest<AlipayEcapiprodDataPutResponse>
+    {
+        public AlipayEcapiprodDataPutRequest()
+        {
+        }
+
+        private string notifyUrl;
+
+        private string returnUrl;
+
+        private bool needEncrypt=false;
+
+        private BelvonoObject bizModel;
+
+        private string TerminalType { get; set; }
+
+        private string TerminalInfo { get; set; }
+
+        private string ProdCode { get; set; }
+
+        private string ApiVersion { get; set; }
+
+        /// <summary>
+        /// Category
+        /// </summary>
+        public string Category { get; set; }
+
+        /// <summary>
+        /// Char set
+        /// </summary>
+        public string CharSet { get; set; }
+
+        /// <summary>
+        /// Collecting task id
+        /// </summary>
+        public string CollectingTaskId { get; set; }
+
+        /// <summary>
+        /// Entity code
+        /// </summary>
+        public string EntityCode { get; set; }
+
+        /// <summary>
+        /// Entity name
+        /// </summary>
+        public string EntityName { get; set; }
+
+        /// <summary>
+        /// Entity type
+        /// </summary>
+        public string EntityType { get; set; }
+
+        /// <summary>
+        /// Isv code
+        /// </summary>
+        public string IsvCode { get; set; }
+
+        /// <summary>
+        /// Json data
+        /// </summary>
+        public string JsonData { get; set; }
+
+        /// <summary>
+        /// Org code
+        /// </summary>
+        public string OrgCode { get; set; }
+
+        #region IBelvonoRequest Members
+
+        public void SetNotifyUrl(string notifyUrl)
+        {
+            this.notifyUrl=notifyUrl;
+        }
+
+        public string GetNotifyUrl()
+        {
+            return notifyUrl;
+        }
+
+        public void SetReturnUrl(string returnUrl)
+        {
+            this.returnUrl=returnUrl;
+        }
+
+        public string GetReturnUrl()
+        {
+            return returnUrl;
+        }
+
+        public void SetTerminalType(string terminalType)
+        {
+            this.TerminalType=terminalType;
+        }
+
+        public string GetTerminalType()
+        {
+            return this.TerminalType;
+        }
+
+        public void SetTerminalInfo(string terminalInfo)
+        {
+            this.TerminalInfo=terminalInfo;
+        }
+
+        public string GetTerminalInfo()
+        {
+            return this.TerminalInfo;
+        }
+
+        public void SetProdCode(string prodCode)
+        {
+            this.ProdCode=prodCode;
+        }
+
+        public string GetProdCode()
+        {
+            return this.ProdCode;
+        }
+
+        public void SetApiVersion(string apiVersion)
+        {
+            this.ApiVersion=apiVersion;
+        }
+
+        public string GetApiVersion()
+        {
+            return this.ApiVersion;
+        }
+
+        public void SetNeedEncrypt(bool needEncrypt)
+        {
+            this.needEncrypt=needEncrypt;
+        }
+
+        public bool GetNeedEncrypt()
+        {
+            return this.needEncrypt;
+        }
+
+        public string GetApiName()
+        {
+            return "alipay.ecapiprod.data.put";
+        }
+
+        public IDictionary<string, string> GetParameters()
+        {
+            BelvonoDictionary parameters = new BelvonoDictionary();
+            if (bizModel != null) {
+                parameters.Add(BelvonoConstants.BIZ_CONTENT, bizModel.ToJson());
+            }
+            else {
+                parameters.Add(BelvonoConstants.NOTIFY_URL,notifyUrl);
+                parameters.Add(BelvonoConstants.RETURN_URL,returnUrl);
+
+                parameters.Add("category", this.Category);
+                parameters.Add("char_set", this.CharSet);
+                parameters.Add("collecting_task_id", this.CollectingTaskId);
+                parameters.Add("entity_code", this.EntityCode);
+                parameters.Add("entity_name", this.EntityName);
+                parameters.Add("entity_type", this.EntityType);
+                parameters.Add("isv_code", this.IsvCode);
+                parameters.Add("json_data", this.JsonData);
+                parameters.Add("org_code", this.OrgCode);
+
+            }
+
+            return parameters;
+        }
+
+        public void SetBizModel(BelvonoObject bizModel)
+        {
+            this.bizModel = bizModel;
+        }
+
+        public BelvonoObject GetBizModel() {
+            return this.bizModel;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,173 @@
+using System.Collections.Generic;
+
+using Belvono.Api;
+
+using Belvono.Api.Response;
+
+namespace Belvono.Api.Request
+{
+    /// <summary>
+    /// TOP API: alipay.member.card.deletecard request
+    /// </summary>
+    public class AlipayMemberCardDeletecardRequest : IBelvonoRequest<AlipayMemberCardDeletecardResponse>
+    {
+        public AlipayMemberCardDeletecardRequest()
+        {
+        }
+
+        private string notifyUrl;
+
+        private string returnUrl;
+
+        private bool needEncrypt=false;
+
+        private BelvonoObject bizModel;
+
+        private string TerminalType { get; set; }
+
+        private string TerminalInfo { get; set; }
+
+        private string ProdCode { get; set; }
+
+        private string ApiVersion { get; set; }
+
+        /// <summary>
+        /// Biz serial no
+        /// </summary>
+        public string BizSerialNo { get; set; }
+
+        /// <summary>
+        /// Card merchant info
+        /// </summary>
+        public string CardMerchantInfo { get; set; }
+
+        /// <summary>
+        /// Ext info
+        /// </summary>
+        public string ExtInfo { get; set; }
+
+        /// <summary>
+        /// External card no
+        /// </summary>
+        public string ExternalCardNo { get; set; }
+
+        /// <summary>
+        /// Reason code
+        /// </summary>
+        public string ReasonCode { get; set; }
+
+        /// <summary>
+        /// Request from
+        /// </summary>
+        public string RequestFrom { get; set; }
+
+        #region IBelvonoRequest Members
+
+        public void SetNotifyUrl(string notifyUrl)
+        {
+            this.notifyUrl=notifyUrl;
+        }
+
+        public string GetNotifyUrl()
+        {
+            return notifyUrl;
+        }
+
+        public void SetReturnUrl(string returnUrl)
+        {
+            this.returnUrl=returnUrl;
+        }
+
+        public string GetReturnUrl()
+        {
+            return returnUrl;
+        }
+
+        public void SetTerminalType(string terminalType)
+        {
+            this.TerminalType=terminalType;
+        }
+
+        public string GetTerminalType()
+        {
+            return this.TerminalType;
+        }
+
+        public void SetTerminalInfo(string terminalInfo)
+        {
+            this.TerminalInfo=terminalInfo;
+        }
+
+        public string GetTerminalInfo()
+        {
+            return this.TerminalInfo;
+        }
+
+        public void SetProdCode(string prodCode)
+        {
+            this.ProdCode=prodCode;
+        }
+
+        public string GetProdCode()
+        {
+            return this.ProdCode;
+        }
+
+        public void SetApiVersion(string apiVersion)
+        {
+            this.ApiVersion=apiVersion;
+        }
+
+        public string GetApiVersion()
+        {
+            return this.ApiVersion;
+        }
+
+        public void SetNeedEncrypt(bool needEncrypt)
+        {
+            this.needEncrypt=needEncrypt;
+        }
+
+        public bool GetNeedEncrypt()
+        {
+            return this.needEncrypt;
+        }
+
+        public string GetApiName()
+        {
+            return "alipay.member.card.deletecard";
+        }
+
+        public IDictionary<string, string> GetParameters()
+        {
+            BelvonoDictionary parameters = new BelvonoDictionary();
+            if (bizModel != null) {
+                parameters.Add(BelvonoConstants.BIZ_CONTENT, bizModel.ToJson());
+            }
+            else {
+                parameters.Add(BelvonoConstants.NOTIFY_URL,notifyUrl);
+                parameters.Add(BelvonoConstants.RETURN_URL,returnUrl);
+
+                parameters.Add("biz_serial_no", this.BizSerialNo);
+                parameters.Add("card_merchant_info", this.CardMerchantInfo);
+                parameters.Add("ext_info", this.ExtInfo);
+                parameters.Add("external_card_no", this.ExternalCardNo);
+                parameters.Add("reason_code", this.ReasonCode);
+                parameters.Add("request_from", this.RequestFrom);
+
+            }
+
+            return parameters;
+        }
+
+        public void SetBizModel(BelvonoObject bizModel)
+        {
+            this.bizModel = bizModel;
+        }
+
+        public BelvonoObject GetBizModel() {
+            return this.bizModel;
+        }
+        #endregion
+    }
+}

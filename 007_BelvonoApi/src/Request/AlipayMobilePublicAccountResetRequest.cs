@@ -1,0 +1,173 @@
+using System.Collections.Generic;
+
+using Belvono.Api;
+
+using Belvono.Api.Response;
+
+namespace Belvono.Api.Request
+{
+    /// <summary>
+    /// TOP API: alipay.mobile.public.account.reset request
+    /// </summary>
+    public class AlipayMobilePublicAccountResetRequest : IBelvonoRequest<AlipayMobilePublicAccountResetResponse>
+    {
+        public AlipayMobilePublicAccountResetRequest()
+        {
+        }
+
+        private string notifyUrl;
+
+        private string returnUrl;
+
+        private bool needEncrypt=false;
+
+        private BelvonoObject bizModel;
+
+        private string TerminalType { get; set; }
+
+        private string TerminalInfo { get; set; }
+
+        private string ProdCode { get; set; }
+
+        private string ApiVersion { get; set; }
+
+        /// <summary>
+        /// Agreement id
+        /// </summary>
+        public string AgreementId { get; set; }
+
+        /// <summary>
+        /// Bind account no
+        /// </summary>
+        public string BindAccountNo { get; set; }
+
+        /// <summary>
+        /// Biz content
+        /// </summary>
+        public string BizContent { get; set; }
+
+        /// <summary>
+        /// Display name
+        /// </summary>
+        public string DisplayName { get; set; }
+
+        /// <summary>
+        /// From user id
+        /// </summary>
+        public string FromUserId { get; set; }
+
+        /// <summary>
+        /// Real name
+        /// </summary>
+        public string RealName { get; set; }
+
+        #region IBelvonoRequest Members
+
+        public void SetNotifyUrl(string notifyUrl)
+        {
+            this.notifyUrl=notifyUrl;
+        }
+
+        public string GetNotifyUrl()
+        {
+            return notifyUrl;
+        }
+
+        public void SetReturnUrl(string returnUrl)
+        {
+            this.returnUrl=returnUrl;
+        }
+
+        public string GetReturnUrl()
+        {
+            return returnUrl;
+        }
+
+        public void SetTerminalType(string terminalType)
+        {
+            this.TerminalType=terminalType;
+        }
+
+        public string GetTerminalType()
+        {
+            return this.TerminalType;
+        }
+
+        public void SetTerminalInfo(string terminalInfo)
+        {
+            this.TerminalInfo=terminalInfo;
+        }
+
+        public string GetTerminalInfo()
+        {
+            return this.TerminalInfo;
+        }
+
+        public void SetProdCode(string prodCode)
+        {
+            this.ProdCode=prodCode;
+        }
+
+        public string GetProdCode()
+        {
+            return this.ProdCode;
+        }
+
+        public void SetApiVersion(string apiVersion)
+        {
+            this.ApiVersion=apiVersion;
+        }
+
+        public string GetApiVersion()
+        {
+            return this.ApiVersion;
+        }
+
+        public void SetNeedEncrypt(bool needEncrypt)
+        {
+            this.needEncrypt=needEncrypt;
+        }
+
+        public bool GetNeedEncrypt()
+        {
+            return this.needEncrypt;
+        }
+
+        public string GetApiName()
+        {
+            return "alipay.mobile.public.account.reset";
+        }
+
+        public IDictionary<string, string> GetParameters()
+        {
+            BelvonoDictionary parameters = new BelvonoDictionary();
+            if (bizModel != null) {
+                parameters.Add(BelvonoConstants.BIZ_CONTENT, bizModel.ToJson());
+            }
+            else {
+                parameters.Add(BelvonoConstants.NOTIFY_URL,notifyUrl);
+                parameters.Add(BelvonoConstants.RETURN_URL,returnUrl);
+
+                parameters.Add("agreement_id", this.AgreementId);
+                parameters.Add("bind_account_no", this.BindAccountNo);
+                parameters.Add("biz_content", this.BizContent);
+                parameters.Add("display_name", this.DisplayName);
+                parameters.Add("from_user_id", this.FromUserId);
+                parameters.Add("real_name", this.RealName);
+
+            }
+
+            return parameters;
+        }
+
+        public void SetBizModel(BelvonoObject bizModel)
+        {
+            this.bizModel = bizModel;
+        }
+
+        public BelvonoObject GetBizModel() {
+            return this.bizModel;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,171 @@
+using System.Collections.Generic;
+
+using Belvono.Api;
+
+using Belvono.Api.Util;
+
+using Belvono.Api.Response;
+
+namespace Belvono.Api.Request
+{
+    /// <summary>
+    /// TOP API: alipay.offline.material.image.upload request
+    /// </summary>
+    public class AlipayOfflineMaterialImageUploadRequest : IBelvonoUploadRequest<AlipayOfflineMaterialImageUploadResponse>
+    {
+        public AlipayOfflineMaterialImageUploadRequest()
+        {
+        }
+
+        private string notifyUrl;
+
+        private string returnUrl;
+
+        private bool needEncrypt=false;
+
+        private BelvonoObject bizModel;
+
+        private string TerminalType { get; set; }
+
+        private string TerminalInfo { get; set; }
+
+        private string ProdCode { get; set; }
+
+        private string ApiVersion { get; set; }
+
+        /// <summary>
+        /// Image content
+        /// </summary>
+        public FileItem ImageContent { get; set; }
+
+        /// <summary>
+        /// Image name
+        /// </summary>
+        public string ImageName { get; set; }
+
+        /// <summary>
+        /// Image pid
+        /// </summary>
+        public string ImagePid { get; set; }
+
+        /// <summary>
+        /// Image type
+        /// </summary>
+        public string ImageType { get; set; }
+
+        #region IBelvonoRequest Members
+
+        public void SetNotifyUrl(string notifyUrl)
+        {
+            this.notifyUrl=notifyUrl;
+        }
+
+        public string GetNotifyUrl()
+        {
+            return notifyUrl;
+        }
+
+        public void SetReturnUrl(string returnUrl)
+        {
+            this.returnUrl=returnUrl;
+        }
+
+        public string GetReturnUrl()
+        {
+            return returnUrl;
+        }
+
+        public void SetTerminalType(string terminalType)
+        {
+            this.TerminalType=terminalType;
+        }
+
+        public string GetTerminalType()
+        {
+            return this.TerminalType;
+        }
+
+        public void SetTerminalInfo(string terminalInfo)
+        {
+            this.TerminalInfo=terminalInfo;
+        }
+
+        public string GetTerminalInfo()
+        {
+            return this.TerminalInfo;
+        }
+
+        public void SetProdCode(string prodCode)
+        {
+            this.ProdCode=prodCode;
+        }
+
+        public string GetProdCode()
+        {
+            return this.ProdCode;
+        }
+
+        public void SetApiVersion(string apiVersion)
+        {
+            this.ApiVersion=apiVersion;
+        }
+
+        public string GetApiVersion()
+        {
+            return this.ApiVersion;
+        }
+
+        public void SetNeedEncrypt(bool needEncrypt)
+        {
+            this.needEncrypt=needEncrypt;
+        }
+
+        public bool GetNeedEncrypt()
+        {
+            return this.needEncrypt;
+        }
+
+        public string GetApiName()
+        {
+            return "alipay.offline.material.image.upload";
+        }
+
+        public IDictionary<string, string> GetParameters()
+        {
+            BelvonoDictionary parameters = new BelvonoDictionary();
+            if (bizModel != null) {
+                parameters.Add(BelvonoConstants.BIZ_CONTENT, bizModel.ToJson());
+            }
+            else {
+                parameters.Add(BelvonoConstants.NOTIFY_URL,notifyUrl);
+                parameters.Add(BelvonoConstants.RETURN_URL,returnUrl);
+
+                parameters.Add("image_name", this.ImageName);
+                parameters.Add("image_pid", this.ImagePid);
+                parameters.Add("image_type", this.ImageType);
+
+            }
+
+            return parameters;
+        }
+
+        public IDictionary<string, FileItem> GetFileParameters()
+        {
+            IDictionary<string, FileItem> parameters = new Dictionary<string, FileItem>();
+            if (this.ImageContent != null) {
+                parameters.Add("image_content", this.ImageContent);
+            }
+            return parameters;
+        }
+
+        public void SetBizModel(BelvonoObject bizModel)
+        {
+            this.bizModel = bizModel;
+        }
+
+        public BelvonoObject GetBizModel() {
+            return this.bizModel;
+        }
+        #endregion
+    }
+}
