@@ -10,10 +10,6 @@ namespace Belvono.Api
     [Serializable]
     public class BelvonoException : Exception
     {
-        private string errorCode;
-
-        private string errorMsg;
-
         public BelvonoException()
             : base()
         {
@@ -32,23 +28,11 @@ namespace Belvono.Api
         public BelvonoException(string errorCode, string errorMsg)
             : base(errorCode + ":" + errorMsg)
         {
-            this.errorCode = errorCode;
-            this.errorMsg = errorMsg;
         }
 
         protected BelvonoException(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
-        }
-
-        public string ErrorCode
-        {
-            get { return this.errorCode; }
-        }
-
-        public string ErrorMsg
-        {
-            get { return this.errorMsg; }
         }
     }
 }

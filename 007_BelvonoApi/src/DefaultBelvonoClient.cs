@@ -88,11 +88,6 @@ namespace Belvono.Api
             this.encyptKey = encyptKey;
         }
 
-        public void SetTimeout(int timeout)
-        {
-            webUtils.Timeout = timeout;
-        }
-
         public T Execute<T>(IBelvonoRequest<T> request) where T : BelvonoResponse
         {
             return Execute<T>(request, null);
