@@ -2,11 +2,10 @@
 // members that ZALLEVIO.WebForm.AliyunMessage uses: a profile with the access key, an endpoint
 // table filled by AddEndpoint, and a client that signs a request with the access key secret
 // (HMAC-SHA1 over the sorted query) and sends it over HTTP to the registered endpoint.
-// The setting ACS_ENDPOINT_HOST (env var or appSettings, host[:port]) replaces the registered host,
+// The env var ACS_ENDPOINT_HOST (host[:port]) replaces the registered host,
 // so that the calls reach the stand-in in stubs/SmsServer on this machine.
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -52,8 +51,6 @@ namespace Aliyun.Acs.Core.Profile
             if (domain == null)
                 throw new ClientException("InvalidEndpoint", "No endpoint for " + product + " in " + regionId);
             string host = Environment.GetEnvironmentVariable("ACS_ENDPOINT_HOST");
-            if (string.IsNullOrEmpty(host))
-                host = ConfigurationManager.AppSettings["ACS_ENDPOINT_HOST"];
             return string.IsNullOrEmpty(host) ? domain : host;
         }
     }
@@ -68,14 +65,9 @@ namespace Aliyun.Acs.Core.Exceptions
 {
     public class ClientException : Exception
     {
-        public string ErrorCode { get; private set; }
-        public string ErrorMessage { get; private set; }
-
         public ClientException(string errorCode, string errorMessage)
             : base(errorCode + " : " + errorMessage)
         {
-            ErrorCode = errorCode;
-            ErrorMessage = errorMessage;
         }
     }
 
