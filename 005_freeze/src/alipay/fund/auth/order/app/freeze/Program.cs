@@ -18,6 +18,7 @@ namespace alipay.fund.auth.order.app.freeze
             AlipayFundAuthOrderUnfreeze unfreeze = new AlipayFundAuthOrderUnfreeze();
 
             AlipayFundAuthOperationCancel cancel = new AlipayFundAuthOperationCancel();
+            freeze.Freeze(); query.DetailQuery(); pay.Pay(); unfreeze.Unfreeze();
             cancel.Cancel();
         }
     }
