@@ -4,10 +4,10 @@ using System;
 using System.Collections.Specialized;
 using System.Configuration;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Reflection;
 using Belvono.Api;
+using Tests.BelvonoApi;
 using Xunit;
 
 namespace Tests.Programs
@@ -16,12 +16,11 @@ namespace Tests.Programs
     // .ci/parts/007-gateway.sh starts, with its test merchant's keys.
     public class ProgramsTests
     {
-        static readonly string Url = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("BELVONO_GATEWAY_PORT") ?? "18601") + "/gateway.do";
+        static readonly string Url = Keys.GatewayUrl;
 
         static string Key(string file)
         {
-            string dir = Path.Combine(Path.GetDirectoryName(typeof(ProgramsTests).Assembly.Location), "../../../../../stubs/BelvonoGateway/keys");
-            return string.Concat(File.ReadAllLines(Path.Combine(dir, file)).Where(l => !l.StartsWith("-----")));
+            return Keys.Body(Keys.Gateway(file));
         }
 
         static string[] RunMain(Assembly program, string typeName)
