@@ -26,7 +26,7 @@ const port = Number(process.env.BELVONO_GATEWAY_PORT || 18601);
 const keys = path.join(__dirname, 'keys');
 const merchantPublicKey = fs.readFileSync(path.join(keys, 'merchant_public.pem'));
 const gatewayPrivateKey = fs.readFileSync(path.join(keys, 'gateway_private.pem'));
-const algorithms = { RSA: 'RSA-SHA1', RSA2: 'RSA-SHA256' };
+const algorithms = Object.assign(Object.create(null), { RSA: 'RSA-SHA1', RSA2: 'RSA-SHA256' });
 const buyer = { buyer_user_id: '2088000000000002', buyer_logon_id: 'buy***@example.com' };
 
 const trades = new Map();     // out_trade_no -> trade
