@@ -59,8 +59,11 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                 BindInterface(shim.Instance, face, target);
         }
 
-        /// <summary>Sends the members of TInterface (and the interfaces it extends) on the shimmed object to target.</summary>
-        public static void Bind<TInstance, TShim, TInterface>(TShim shim, TInterface target)
+        /// <summary>
+        /// Sends the members of TInterface (and the interfaces it extends) on the shimmed object to
+        /// target. The shim is taken as an object, as some callers cast it so.
+        /// </summary>
+        public static void Bind<TInstance, TShim, TInterface>(object shim, TInterface target)
         {
             IShim bound = shim as IShim;
             if (bound == null)

@@ -14,7 +14,6 @@ namespace Belvono.Api.Domain.Fakes {
     using System.Security.Cryptography.X509Certificates;
     using System.Xml.Serialization;
     using Belvono.Api;
-    using Belvono.Api.Exceptions;
     using Belvono.Api.Util;
     
     

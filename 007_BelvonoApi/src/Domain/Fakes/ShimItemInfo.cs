@@ -11,8 +11,6 @@ namespace Belvono.Api.Domain.Fakes {
     using System.Security.Cryptography;
     using Belvono.Api.Parser;
     using System.Security.Cryptography.X509Certificates;
-    using Belvono.Api.Internal.Util;
-    using Belvono.Api.Internal.Util.Json;
     using System.Diagnostics;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;

@@ -1,5 +1,4 @@
 using Belvono.Api;
-using Belvono.Api.Listener;
 using Belvono.Api.Parser;
 using Belvono.Api.Request;
 using Belvono.Api.Response;

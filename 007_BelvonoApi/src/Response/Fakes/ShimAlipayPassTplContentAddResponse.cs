@@ -11,8 +11,6 @@ namespace Belvono.Api.Response.Fakes
     using System.Xml.Serialization;
     using Belvono.Api;
     using Belvono.Api.Domain;
-    using Belvono.Api.Internal.Mapper;
-    using Belvono.Api.Internal.Util;
     using Belvono.Api.Util;
     
     
