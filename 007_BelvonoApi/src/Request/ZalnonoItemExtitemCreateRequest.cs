@@ -1,106 +1,64 @@
+using System;
 using System.Collections.Generic;
 
 using Belvono.Api;
-
+using Belvono.Api.Util;
+using Belvono.Api.Domain;
 using Belvono.Api.Response;
+
 
 namespace Belvono.Api.Request
 {
     /// <summary>
-    /// TOP API: zalnono.item.extitem.create request
+    /// BELVONO API: zalnono.item.extitem.create
     /// </summary>
     public class ZalnonoItemExtitemCreateRequest : IBelvonoRequest<ZalnonoItemExtitemCreateResponse>
     {
-        public ZalnonoItemExtitemCreateRequest()
+        /// <summary>
+        /// ZalnonoItemExtitemCreateModel
+        /// </summary>
+        public void SetBizModel(BelvonoObject value)
         {
+            m_bizModel = value;
+            try
+            {
+                m_bizContent = Belvono.Api.Util.WebUtils.ObjToJson(m_bizModel);
+            } catch(System.Exception ex) {
+                throw new BelvonoException(ex.Message);
+            }
         }
+        private string m_bizContent;
+        public string BizContent
+        {
+            get { return this.m_bizContent; }
+            set
+            {
+                this.m_bizContent = value;
+                if(null != this.m_bizContent) {
+                    try {
+                        this.m_bizModel = Belvono.Api.Util.WebUtils.JsonToObj<ZalnonoItemExtitemCreateModel>(this.m_bizContent);
+                    } catch(System.Exception ex) {
+                        throw new BelvonoException(ex.Message);
+                    }
+                } else {
+                    this.m_bizModel = null;
+                }
+            }
+        }
+        private BelvonoObject m_bizModel;
 
-        private string notifyUrl;
-
-        private string returnUrl;
-
-        private bool needEncrypt=false;
-
-        private BelvonoObject bizModel;
-
-        private string TerminalType { get; set; }
-
-        private string TerminalInfo { get; set; }
-
-        private string ProdCode { get; set; }
-
-        private string ApiVersion { get; set; }
 
         #region IBelvonoRequest Members
 
-        public void SetNotifyUrl(string notifyUrl)
-        {
-            this.notifyUrl=notifyUrl;
-        }
-
-        public string GetNotifyUrl()
-        {
-            return notifyUrl;
-        }
-
-        public void SetReturnUrl(string returnUrl)
-        {
-            this.returnUrl=returnUrl;
-        }
-
-        public string GetReturnUrl()
-        {
-            return returnUrl;
-        }
-
-        public void SetTerminalType(string terminalType)
-        {
-            this.TerminalType=terminalType;
-        }
-
-        public string GetTerminalType()
-        {
-            return this.TerminalType;
-        }
-
-        public void SetTerminalInfo(string terminalInfo)
-        {
-            this.TerminalInfo=terminalInfo;
-        }
-
-        public string GetTerminalInfo()
-        {
-            return this.TerminalInfo;
-        }
-
-        public void SetProdCode(string prodCode)
-        {
-            this.ProdCode=prodCode;
-        }
-
-        public string GetProdCode()
-        {
-            return this.ProdCode;
-        }
-
+        private bool m_needEncrypt = false;
+        private string m_apiVersion = "1.0";
         public void SetApiVersion(string apiVersion)
         {
-            this.ApiVersion=apiVersion;
+            this.m_apiVersion = apiVersion;
         }
-
         public string GetApiVersion()
         {
-            return this.ApiVersion;
-        }
-
-        public void SetNeedEncrypt(bool needEncrypt)
-        {
-            this.needEncrypt=needEncrypt;
-        }
-
-        public bool GetNeedEncrypt()
-        {
-            return this.needEncrypt;
+            return this.m_apiVersion;
         }
 
         public string GetApiName()
@@ -108,29 +66,81 @@ namespace Belvono.Api.Request
             return "zalnono.item.extitem.create";
         }
 
+        private string m_prodCode;
+        public void SetProdCode(string prodCode)
+        {
+            this.m_prodCode = prodCode;
+        }
+        public string GetProdCode()
+        {
+            return this.m_prodCode;
+        }
+
         public IDictionary<string, string> GetParameters()
         {
             BelvonoDictionary parameters = new BelvonoDictionary();
-            if (bizModel != null) {
-                parameters.Add(BelvonoConstants.BIZ_CONTENT, bizModel.ToJson());
-            }
-            else {
-                parameters.Add(BelvonoConstants.NOTIFY_URL,notifyUrl);
-                parameters.Add(BelvonoConstants.RETURN_URL,returnUrl);
-
-            }
+            parameters.Add("biz_content", this.BizContent);
 
             return parameters;
         }
 
-        public void SetBizModel(BelvonoObject bizModel)
+        public BelvonoObject GetBizModel()
         {
-            this.bizModel = bizModel;
+            return this.m_bizModel;
         }
 
-        public BelvonoObject GetBizModel() {
-            return this.bizModel;
+        public void SetNeedEncrypt(bool needEncrypt)
+        {
+            this.m_needEncrypt = needEncrypt;
         }
+
+        public bool GetNeedEncrypt()
+        {
+            return this.m_needEncrypt;
+        }
+        private string m_notifyUrl;
+        public void SetNotifyUrl(string notifyUrl)
+        {
+            this.m_notifyUrl = notifyUrl;
+        }
+
+        public string GetNotifyUrl()
+        {
+            return this.m_notifyUrl;
+        }
+
+        private string m_returnUrl;
+        public void SetReturnUrl(string returnUrl)
+        {
+            this.m_returnUrl = returnUrl;
+        }
+
+        public string GetReturnUrl()
+        {
+            return this.m_returnUrl;
+        }
+        private string m_terminalType;
+        public void SetTerminalType(string terminalType)
+        {
+            this.m_terminalType = terminalType;
+        }
+
+        public string GetTerminalType()
+        {
+            return this.m_terminalType;
+        }
+
+        private string m_terminalInfo;
+        public void SetTerminalInfo(string terminalInfo)
+        {
+            this.m_terminalInfo = terminalInfo;
+        }
+
+        public string GetTerminalInfo()
+        {
+            return this.m_terminalInfo;
+        }
+
         #endregion
     }
 }
