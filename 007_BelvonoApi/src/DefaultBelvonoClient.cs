@@ -209,7 +209,6 @@ namespace Belvono.Api
             txtParams.Add(BelvonoConstants.PROD_CODE, request.GetProdCode());
             txtParams.Add(BelvonoConstants.CHARSET, this.charset);
             txtParams.Add(BelvonoConstants.NOTIFY_URL, request.GetNotifyUrl());
-            txtParams.Add(BelvonoConstants.RETURN_URL, request.GetReturnUrl());
             txtParams.Add(BelvonoConstants.APP_AUTH_TOKEN, appAuthToken);
 
             txtParams.Add(BelvonoConstants.SIGN, BelvonoUtils.SignBelvonoRequest(txtParams, this.privateKeyPem, this.charset, this.keyFromFile, this.signType));

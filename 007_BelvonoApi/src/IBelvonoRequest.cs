@@ -30,10 +30,6 @@ namespace Belvono.Api
 
         void SetNotifyUrl(string notifyUrl);
 
-        string GetReturnUrl();
-
-        void SetReturnUrl(string returnUrl);
-
         IDictionary<string, string> GetParameters();
 
         bool GetNeedEncrypt();

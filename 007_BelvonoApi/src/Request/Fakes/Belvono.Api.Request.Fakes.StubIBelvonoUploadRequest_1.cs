@@ -26,8 +26,6 @@ namespace Belvono.Api.Request.Fakes
         /// <summary>Gets or sets the stub implementation delegate.</summary>
         public FakesDelegates.Func<string> GetNotifyUrl;
         /// <summary>Gets or sets the stub implementation delegate.</summary>
-        public FakesDelegates.Func<string> GetReturnUrl;
-        /// <summary>Gets or sets the stub implementation delegate.</summary>
         public FakesDelegates.Func<IDictionary<string, string>> GetParameters;
         /// <summary>Gets or sets the stub implementation delegate.</summary>
         public FakesDelegates.Func<string> GetProdCode;
@@ -43,8 +41,6 @@ namespace Belvono.Api.Request.Fakes
         public FakesDelegates.Action<bool> SetNeedEncryptBoolean;
         /// <summary>Gets or sets the stub implementation delegate.</summary>
         public FakesDelegates.Action<string> SetNotifyUrlString;
-        /// <summary>Gets or sets the stub implementation delegate.</summary>
-        public FakesDelegates.Action<string> SetReturnUrlString;
         /// <summary>Gets or sets the stub implementation delegate.</summary>
         public FakesDelegates.Action<string> SetProdCodeString;
         /// <summary>Gets or sets the stub implementation delegate.</summary>
@@ -143,20 +139,6 @@ namespace Belvono.Api.Request.Fakes
                 return GetNotifyUrl();
             var ___behavior = ((IStub)this).InstanceBehavior;
             return ___behavior.Result<StubIBelvonoUploadRequest<T>, string>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.GetNotifyUrl");
-        }
-        /// <summary>Sets the stub of IBelvonoRequest`1.GetReturnUrl()</summary>
-        string global::Belvono.Api.IBelvonoRequest<T>.GetReturnUrl()
-        {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            if (___observer != null)
-            {
-                FakesDelegates.Func<string> ___observerDelegate = ((global::Belvono.Api.IBelvonoRequest<T>)this).GetReturnUrl;
-                ___observer.Enter(typeof(global::Belvono.Api.IBelvonoRequest<T>), ___observerDelegate);
-            }
-            if (GetReturnUrl != null)
-                return GetReturnUrl();
-            var ___behavior = ((IStub)this).InstanceBehavior;
-            return ___behavior.Result<StubIBelvonoUploadRequest<T>, string>(this, "Belvono.Api.IBelvonoRequest`1<!0>.GetReturnUrl");
         }
         /// <summary>Sets the stub of IBelvonoRequest`1.GetParameters()</summary>
         IDictionary<string, string> global::Belvono.Api.IBelvonoRequest<T>.GetParameters()
@@ -295,23 +277,6 @@ namespace Belvono.Api.Request.Fakes
             }
             var ___behavior = ((IStub)this).InstanceBehavior;
             ___behavior.VoidResult<StubIBelvonoUploadRequest<T>>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.SetNotifyUrl");
-        }
-        /// <summary>Sets the stub of IBelvonoRequest`1.SetReturnUrl(String returnUrl)</summary>
-        void global::Belvono.Api.IBelvonoRequest<T>.SetReturnUrl(string returnUrl)
-        {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            if (___observer != null)
-            {
-                FakesDelegates.Action<string> ___observerDelegate = ((global::Belvono.Api.IBelvonoRequest<T>)this).SetReturnUrl;
-                ___observer.Enter(typeof(global::Belvono.Api.IBelvonoRequest<T>), ___observerDelegate, returnUrl);
-            }
-            if (SetReturnUrlString != null)
-            {
-                SetReturnUrlString(returnUrl);
-                return;
-            }
-            var ___behavior = ((IStub)this).InstanceBehavior;
-            ___behavior.VoidResult<StubIBelvonoUploadRequest<T>>(this, "Belvono.Api.IBelvonoRequest`1<!0>.SetReturnUrl");
         }
         /// <summary>Sets the stub of IBelvonoRequest`1.SetProdCode(String prodCode)</summary>
         void global::Belvono.Api.IBelvonoRequest<T>.SetProdCode(string prodCode)

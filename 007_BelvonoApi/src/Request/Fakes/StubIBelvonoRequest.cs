@@ -29,9 +29,6 @@ namespace Belvono.Api.Request.Fakes
         /// <summary>Sets the stub of IBelvonoRequest.GetNotifyUrl()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> GetNotifyUrl;
         
-        /// <summary>Sets the stub of IBelvonoRequest.GetReturnUrl()</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> GetReturnUrl;
-        
         /// <summary>Sets the stub of IBelvonoRequest.GetParameters()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IDictionary<string, string>> GetParameters;
         
@@ -55,9 +52,6 @@ namespace Belvono.Api.Request.Fakes
         
         /// <summary>Sets the stub of IBelvonoRequest.SetNotifyUrl(String notifyUrl)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> SetNotifyUrlString;
-        
-        /// <summary>Sets the stub of IBelvonoRequest.SetReturnUrl(String returnUrl)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> SetReturnUrlString;
         
         /// <summary>Sets the stub of IBelvonoRequest.SetProdCode(String prodCode)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> SetProdCodeString;
@@ -184,23 +178,6 @@ namespace Belvono.Api.Request.Fakes
                 return func();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIBelvonoRequest<T>, string>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.GetNotifyUrl");
-        }
-        
-        /// <summary>Sets the stub of IBelvonoRequest.GetReturnUrl()</summary>
-        string Belvono.Api.IBelvonoRequest<T>.GetReturnUrl()
-        {
-            var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
-            {
-                FakesDelegates.Func<string> caller = ((Belvono.Api.IBelvonoRequest<T>)this).GetReturnUrl;
-                observer.Enter(typeof(IBelvonoRequest<T>), caller);
-            }
-            var func = this.GetReturnUrl;
-            if ((object)func != null)
-            {
-                return func();
-            }
-            return ((IStub)this).InstanceBehavior.Result<StubIBelvonoRequest<T>, string>(this, "Belvono.Api.IBelvonoRequest`1<!0>.GetReturnUrl");
         }
         
         /// <summary>Sets the stub of IBelvonoRequest.GetParameters()</summary>
@@ -361,24 +338,6 @@ namespace Belvono.Api.Request.Fakes
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubIBelvonoRequest<T>>(this, "Belvono.Api.Request.IBelvonoRequest`1<!0>.SetNotifyUrl");
-        }
-        
-        /// <summary>Sets the stub of IBelvonoRequest.SetReturnUrl(String returnUrl)</summary>
-        void Belvono.Api.IBelvonoRequest<T>.SetReturnUrl(string returnUrl)
-        {
-            var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
-            {
-                FakesDelegates.Action<string> caller = ((Belvono.Api.IBelvonoRequest<T>)this).SetReturnUrl;
-                observer.Enter(typeof(IBelvonoRequest<T>), caller, returnUrl);
-            }
-            var action = this.SetReturnUrlString;
-            if ((object)action != null)
-            {
-                action(returnUrl);
-                return;
-            }
-            ((IStub)this).InstanceBehavior.VoidResult<StubIBelvonoRequest<T>>(this, "Belvono.Api.IBelvonoRequest`1<!0>.SetReturnUrl");
         }
         
         /// <summary>Sets the stub of IBelvonoRequest.SetProdCode(String prodCode)</summary>
