@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Dynamic;
-using System.IO;
-using System.Linq;
 using System.Threading.Tasks;
 using Com.Alipay;
+using Tests.BelvonoApi;
 using Xunit;
 
 namespace Tests.Alipay
@@ -16,26 +15,17 @@ namespace Tests.Alipay
     /// </summary>
     public class AlipayTests
     {
-        static readonly string Gateway = Environment.GetEnvironmentVariable("BELVONO_GATEWAY_URL") ?? "http://127.0.0.1:18601/gateway.do";
-
         public AlipayTests()
         {
-            Config.serverUrl = Gateway;
-        }
-
-        static string Key(string name)
-        {
-            string dir = Path.GetDirectoryName(typeof(AlipayTests).Assembly.Location);
-            while (!File.Exists(Path.Combine(dir, "All.slnx"))) dir = Path.GetDirectoryName(dir);
-            return string.Concat(File.ReadAllLines(Path.Combine(dir, "stubs/BelvonoGateway/keys", name)).Where(l => !l.StartsWith("-----")));
+            Config.serverUrl = Keys.GatewayUrl;
         }
 
         static ExpandoObject Input(string outTradeNo, string authCode)
         {
             var config = new ExpandoObject() as IDictionary<string, object>;
             config["appid"] = "2021000000000001";
-            config["public_key"] = Key("gateway_public.pem");
-            config["private_key"] = Key("merchant_private.pem");
+            config["public_key"] = Keys.GatewayPublic;
+            config["private_key"] = Keys.MerchantPrivate;
             config["vision_type"] = "2";
             var param = new ExpandoObject() as IDictionary<string, object>;
             param["out_trade_no"] = outTradeNo;
@@ -103,18 +93,12 @@ namespace Tests.Alipay
         [Fact]
         public void NoAnswerGivesMinusTwo()
         {
+            // The constructor sets the gateway's URL again for the next test.
             Config.serverUrl = "http://127.0.0.1:1/gateway.do";
-            try
-            {
-                Assert.Equal("-2", ToPay(NewOrder(), "286000000000000001")["code"]);
-                var result = CheckOrder(NewOrder());
-                Assert.Equal("-2", result["code"]);
-                Assert.Equal("配置或网络异常，请检查", result["data"]);
-            }
-            finally
-            {
-                Config.serverUrl = Gateway;
-            }
+            Assert.Equal("-2", ToPay(NewOrder(), "286000000000000001")["code"]);
+            var result = CheckOrder(NewOrder());
+            Assert.Equal("-2", result["code"]);
+            Assert.Equal("配置或网络异常，请检查", result["data"]);
         }
     }
 }

@@ -18,8 +18,8 @@ namespace Tests.BelvonoApi
         static IBelvonoClient Client(string signType, string charset, string privateKey = null, string gatewayPublicKey = null)
         {
             return new DefaultBelvonoClient(Keys.GatewayUrl, "2019000000000001",
-                privateKey ?? Keys.Body(Keys.Gateway("merchant_private.pem")), "json", "1.0", signType,
-                gatewayPublicKey ?? Keys.Body(Keys.Gateway("gateway_public.pem")), charset, false);
+                privateKey ?? Keys.MerchantPrivate, "json", "1.0", signType,
+                gatewayPublicKey ?? Keys.GatewayPublic, charset, false);
         }
 
         [Theory]

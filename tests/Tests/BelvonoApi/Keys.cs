@@ -17,6 +17,10 @@ namespace Tests.BelvonoApi
 
         public static readonly string Root = FindRoot();
 
+        /// <summary>The bodies of the gateway's test merchant's private key and of the gateway's public key, read once.</summary>
+        public static readonly string MerchantPrivate = Body(Gateway("merchant_private.pem"));
+        public static readonly string GatewayPublic = Body(Gateway("gateway_public.pem"));
+
         static string FindRoot()
         {
             DirectoryInfo dir = new DirectoryInfo(Path.GetDirectoryName(typeof(Keys).Assembly.Location));

@@ -48,7 +48,7 @@ namespace Tests.BelvonoApi
             Assert.True(AlipaySignature.RSACheckContent(Content, expected, publicKey, charset, signType));
             Assert.False(AlipaySignature.RSACheckContent(Content + "&x=1", expected, publicKey, charset, signType));
             Assert.False(AlipaySignature.RSACheckContent(Content, expected, publicKey, charset, signType == "RSA" ? "RSA2" : "RSA"));
-            Assert.False(AlipaySignature.RSACheckContent(Content, expected, Keys.Body(Keys.Gateway("gateway_public.pem")), charset, signType));
+            Assert.False(AlipaySignature.RSACheckContent(Content, expected, Keys.GatewayPublic, charset, signType));
         }
 
         [Theory]

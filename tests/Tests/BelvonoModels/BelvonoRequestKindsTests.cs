@@ -20,7 +20,7 @@ namespace Tests.BelvonoModels
         static DefaultBelvonoClient Client()
         {
             return new DefaultBelvonoClient(Keys.GatewayUrl, "2019000000000001", Keys.Gateway("merchant_private.pem"),
-                "json", "1.0", "RSA2", Keys.Body(Keys.Gateway("gateway_public.pem")), "utf-8", true);
+                "json", "1.0", "RSA2", Keys.GatewayPublic, "utf-8", true);
         }
 
         static void AssertUnknownMethod(BelvonoResponse response)

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.IO;
 using Belvono.Api;
 using Belvono.Api.Fakes;
 using Belvono.Api.Request;
@@ -8,6 +7,7 @@ using Belvono.Api.Response;
 using Belvono.Api.Util.Fakes;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using Tests.BelvonoApi;
 using Xunit;
 
 namespace Tests.Fakes
@@ -28,9 +28,8 @@ namespace Tests.Fakes
 
         static IBelvonoClient Client()
         {
-            // tests/Tests/bin/Debug/net48 -> the repository root; the merchant key only signs here.
-            string key = Path.Combine(Path.GetDirectoryName(typeof(FakesTests).Assembly.Location), "../../../../..", "stubs/BelvonoGateway/keys/merchant_private.pem");
-            return new DefaultBelvonoClient("http://127.0.0.1:9/gateway.do", "2019000000000001", key, "json", "1.0", "RSA2", null, "utf-8", true);
+            // The merchant key (read from its file) only signs here.
+            return new DefaultBelvonoClient("http://127.0.0.1:9/gateway.do", "2019000000000001", Keys.Gateway("merchant_private.pem"), "json", "1.0", "RSA2", null, "utf-8", true);
         }
 
         /// <summary>Each call the shimmed DoPost receives, as "method biz_content".</summary>

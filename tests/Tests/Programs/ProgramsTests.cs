@@ -16,13 +16,6 @@ namespace Tests.Programs
     // .ci/parts/007-gateway.sh starts, with its test merchant's keys.
     public class ProgramsTests
     {
-        static readonly string Url = Keys.GatewayUrl;
-
-        static string Key(string file)
-        {
-            return Keys.Body(Keys.Gateway(file));
-        }
-
         static string[] RunMain(Assembly program, string typeName)
         {
             var output = new StringWriter();
@@ -43,9 +36,9 @@ namespace Tests.Programs
         public void FreezeMainRunsItsFiveJobsInOrder()
         {
             freeze::config.app_id = "2021000000000000";
-            freeze::config.gatewayUrl = Url;
-            freeze::config.private_key = Key("merchant_private.pem");
-            freeze::config.alipay_public_key = Key("gateway_public.pem");
+            freeze::config.gatewayUrl = Keys.GatewayUrl;
+            freeze::config.private_key = Keys.MerchantPrivate;
+            freeze::config.alipay_public_key = Keys.GatewayPublic;
 
             string[] first = RunMain(typeof(freeze::config).Assembly, "alipay.fund.auth.order.app.freeze.Program");
             // Freeze prints the signed order string that the buyer's wallet sends on to the gateway.
@@ -54,7 +47,7 @@ namespace Tests.Programs
             {
                 web.Headers[HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded;charset=utf-8";
                 web.Encoding = System.Text.Encoding.UTF8;
-                Assert.StartsWith("{\"alipay_fund_auth_order_app_freeze_response\":{\"code\":\"10000\"", web.UploadString(Url, first[0]));
+                Assert.StartsWith("{\"alipay_fund_auth_order_app_freeze_response\":{\"code\":\"10000\"", web.UploadString(Keys.GatewayUrl, first[0]));
             }
 
             // Run again, DetailQuery finds that freeze by its out_order_no and out_request_no; the
@@ -76,9 +69,9 @@ namespace Tests.Programs
         public void CampaignMainRunsItsFiveSteps()
         {
             test::config.app_id = "2021000000000006";
-            test::config.gatewayUrl = Url;
-            test::config.private_key = Key("merchant_private.pem");
-            test::config.alipay_public_key = Key("gateway_public.pem");
+            test::config.gatewayUrl = Keys.GatewayUrl;
+            test::config.private_key = Keys.MerchantPrivate;
+            test::config.alipay_public_key = Keys.GatewayPublic;
 
             string[] lines = RunMain(typeof(test::config).Assembly, "AlipayMarketingCampaignCash.Test");
 
@@ -99,9 +92,9 @@ namespace Tests.Programs
             NameValueCollection settings = ConfigurationManager.AppSettings;
             typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(settings, false);
             settings["a_appID"] = "2021000000000002";
-            settings["a_gatewayUrl"] = Url;
-            settings["a_private_key"] = Key("merchant_private.pem");
-            settings["a_alipay_public_key"] = Key("gateway_public.pem");
+            settings["a_gatewayUrl"] = Keys.GatewayUrl;
+            settings["a_private_key"] = Keys.MerchantPrivate;
+            settings["a_alipay_public_key"] = Keys.GatewayPublic;
 
             string body = MessageSendBiz.CustomSend("{\"to_user_id\":\"2088000000000002\",\"msg_type\":\"text\",\"text\":{\"content\":\"煜雨测试消息\"},\"chat\":\"0\"}");
 

@@ -2,7 +2,8 @@ using Xunit;
 
 namespace Tests.WebForm
 {
-    public class CacheManagerTests : IClassFixture<WebSite>
+    [Collection(WebSiteCollection.Name)]
+    public class CacheManagerTests
     {
         readonly WebSite site;
         public CacheManagerTests(WebSite site) { this.site = site; }

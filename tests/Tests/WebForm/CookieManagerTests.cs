@@ -5,7 +5,8 @@ using ZALLEVIO.WebForm;
 
 namespace Tests.WebForm
 {
-    public class CookieManagerTests : IClassFixture<WebSite>
+    [Collection(WebSiteCollection.Name)]
+    public class CookieManagerTests
     {
         readonly WebSite site;
         public CookieManagerTests(WebSite site) { this.site = site; }

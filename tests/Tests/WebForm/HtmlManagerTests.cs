@@ -3,7 +3,8 @@ using ZALLEVIO.WebForm;
 
 namespace Tests.WebForm
 {
-    public class HtmlManagerTests : IClassFixture<WebSite>
+    [Collection(WebSiteCollection.Name)]
+    public class HtmlManagerTests
     {
         readonly WebSite site;
         public HtmlManagerTests(WebSite site) { this.site = site; }

@@ -3,7 +3,8 @@ using Xunit;
 
 namespace Tests.WebForm
 {
-    public class WebPageToolTests : IClassFixture<WebSite>
+    [Collection(WebSiteCollection.Name)]
+    public class WebPageToolTests
     {
         readonly WebSite site;
         public WebPageToolTests(WebSite site) { this.site = site; }

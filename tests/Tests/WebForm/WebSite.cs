@@ -5,6 +5,7 @@ using System.Web;
 using System.Web.Hosting;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
+using Xunit;
 using ZALLEVIO.WebForm;
 
 namespace Tests.WebForm
@@ -68,6 +69,16 @@ namespace Tests.WebForm
             host.Unload();
             try { Directory.Delete(Root, true); } catch (IOException) { }
         }
+    }
+
+    /// <summary>
+    /// The tests of the helpers that neither write web.config nor read what another test leaves
+    /// share one site.
+    /// </summary>
+    [CollectionDefinition(Name)]
+    public class WebSiteCollection : ICollectionFixture<WebSite>
+    {
+        public const string Name = "WebSite";
     }
 
     public class WebHost : MarshalByRefObject
