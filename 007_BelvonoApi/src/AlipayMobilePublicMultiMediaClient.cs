@@ -128,10 +128,7 @@ namespace Belvono.Api
         /// </summary>
         protected BelvonoResponse DoGet(BelvonoDictionary parameters, Stream outStream)
         {
-            string url = serverUrl + (serverUrl.Contains("?") ? "&" : "?") + WebUtils.BuildQuery(parameters, charset);
-            HttpWebRequest req = webUtils.GetWebRequest(url, "GET");
-            req.ContentType = "application/x-www-form-urlencoded;charset=" + charset;
-            HttpWebResponse rsp = (HttpWebResponse)req.GetResponse();
+            HttpWebResponse rsp = webUtils.GetResponseOfGet(WebUtils.BuildGetUrl(serverUrl, parameters, charset), charset);
             if (rsp.ContentType != null && rsp.ContentType.StartsWith(AlipayConstants.CONTENT_TYPE_TEXT, StringComparison.OrdinalIgnoreCase))
             {
                 GetResponseAsStream(outStream, rsp);

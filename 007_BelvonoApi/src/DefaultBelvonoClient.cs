@@ -157,7 +157,7 @@ namespace Belvono.Api
             T rsp = Activator.CreateInstance<T>();
             if ("GET".Equals(reqMethod, StringComparison.OrdinalIgnoreCase))
             {
-                rsp.Body = this.serverUrl + (this.serverUrl.Contains("?") ? "&" : "?") + WebUtils.BuildQuery(txtParams, this.charset);
+                rsp.Body = WebUtils.BuildGetUrl(this.serverUrl, txtParams, this.charset);
             }
             else
             {

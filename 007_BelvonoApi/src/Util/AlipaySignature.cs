@@ -87,11 +87,9 @@ namespace Belvono.Api.Util
         /// </summary>
         public static bool RSACheckV1(IDictionary<string, string> parameters, string publicKeyPem, string charset, string signType, bool keyFromFile)
         {
-            string sign = parameters[BelvonoConstants.SIGN];
-            IDictionary<string, string> content = new Dictionary<string, string>(parameters);
-            content.Remove(BelvonoConstants.SIGN);
-            content.Remove(BelvonoConstants.SIGN_TYPE);
-            return RSACheckContent(GetSignContent(content), sign, publicKeyPem, charset, signType, keyFromFile);
+            IDictionary<string, string> withoutSignType = new Dictionary<string, string>(parameters);
+            withoutSignType.Remove(BelvonoConstants.SIGN_TYPE);
+            return RSACheckV2(withoutSignType, publicKeyPem, charset, signType, keyFromFile);
         }
 
         public static bool RSACheckV2(IDictionary<string, string> parameters, string publicKeyPem)
@@ -274,7 +272,7 @@ namespace Belvono.Api.Util
         private static RSACryptoServiceProvider LoadCertificateFile(string filename, string signType)
         {
             byte[] data = File.ReadAllBytes(filename);
-            byte[] res = GetPem("RSA PRIVATE KEY", data) ?? GetPem("PRIVATE KEY", data);
+            byte[] res = GetPrivateKeyPem(data);
             if (res == null)
             {
                 throw new BelvonoException("No private key in " + filename);
@@ -294,14 +292,13 @@ namespace Belvono.Api.Util
             byte[] data;
             if (strKey.Contains("-----BEGIN"))
             {
-                byte[] text = Encoding.ASCII.GetBytes(strKey);
-                data = GetPem("RSA PRIVATE KEY", text) ?? GetPem("PRIVATE KEY", text);
+                data = GetPrivateKeyPem(Encoding.ASCII.GetBytes(strKey));
             }
             else
             {
                 try
                 {
-                    data = Convert.FromBase64String(System.Text.RegularExpressions.Regex.Replace(strKey, "\\s", ""));
+                    data = RSACryptoServiceProviderExtension.GetDERFromPEM(strKey);
                 }
                 catch (FormatException ex)
                 {
@@ -309,6 +306,15 @@ namespace Belvono.Api.Util
                 }
             }
             return DecodeRSAPrivateKey(data, signType);
+        }
+
+        /// <summary>
+        /// The DER bytes of the first PEM block of the data that is an RSA PRIVATE KEY, else of a
+        /// PRIVATE KEY, or null if there is neither.
+        /// </summary>
+        private static byte[] GetPrivateKeyPem(byte[] data)
+        {
+            return GetPem("RSA PRIVATE KEY", data) ?? GetPem("PRIVATE KEY", data);
         }
 
         /// <summary>
@@ -330,7 +336,7 @@ namespace Belvono.Api.Util
             {
                 return null;
             }
-            return Convert.FromBase64String(System.Text.RegularExpressions.Regex.Replace(pem.Substring(start, end - start), "\\s", ""));
+            return RSACryptoServiceProviderExtension.GetDERFromPEM(pem.Substring(start, end - start));
         }
 
         /// <summary>
@@ -386,18 +392,7 @@ namespace Belvono.Api.Util
         /// </summary>
         private static int GetIntegerSize(BinaryReader binr)
         {
-            RSACryptoServiceProviderExtension.ExpectTag(binr, 0x02);
-            int count = RSACryptoServiceProviderExtension.ReadLength(binr);
-            while (count > 1)
-            {
-                if (binr.ReadByte() != 0x00)
-                {
-                    binr.BaseStream.Position -= 1;
-                    break;
-                }
-                count -= 1;
-            }
-            return count;
+            return RSACryptoServiceProviderExtension.ReadIntegerSize(binr);
         }
 
         private static byte[] Pad(byte[] value, int length)

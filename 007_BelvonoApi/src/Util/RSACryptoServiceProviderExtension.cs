@@ -133,17 +133,27 @@ namespace Belvono.Api.Util
         /// </summary>
         internal static byte[] ReadInteger(BinaryReader reader)
         {
+            return reader.ReadBytes(ReadIntegerSize(reader));
+        }
+
+        /// <summary>
+        /// Reads the header of a DER INTEGER and its leading zero bytes (keeping at least one
+        /// byte of the value) and returns the length of the rest of the value.
+        /// </summary>
+        internal static int ReadIntegerSize(BinaryReader reader)
+        {
             ExpectTag(reader, 0x02);
-            int length = ReadLength(reader);
-            byte[] value = reader.ReadBytes(length);
-            int skip = 0;
-            while (skip < value.Length - 1 && value[skip] == 0)
+            int count = ReadLength(reader);
+            while (count > 1)
             {
-                skip++;
+                if (reader.ReadByte() != 0x00)
+                {
+                    reader.BaseStream.Position -= 1;
+                    break;
+                }
+                count -= 1;
             }
-            byte[] trimmed = new byte[value.Length - skip];
-            Array.Copy(value, skip, trimmed, 0, trimmed.Length);
-            return trimmed;
+            return count;
         }
     }
 }

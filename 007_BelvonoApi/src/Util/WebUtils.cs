@@ -51,14 +51,31 @@ namespace Belvono.Api.Util
         /// </summary>
         public string DoGet(string url, IDictionary<string, string> parameters, string charset)
         {
+            HttpWebResponse rsp = GetResponseOfGet(BuildGetUrl(url, parameters, charset), charset);
+            return GetResponseAsString(rsp, Encoding.GetEncoding(charset));
+        }
+
+        /// <summary>
+        /// The answer of a GET of the URL, sent as a form in the charset.
+        /// </summary>
+        internal HttpWebResponse GetResponseOfGet(string url, string charset)
+        {
+            HttpWebRequest req = GetWebRequest(url, "GET");
+            req.ContentType = "application/x-www-form-urlencoded;charset=" + charset;
+            return (HttpWebResponse)req.GetResponse();
+        }
+
+        /// <summary>
+        /// The URL with the parameters (by BuildQuery) added to its query string after '?', or
+        /// after '&amp;' when it has one; without parameters the URL as it is.
+        /// </summary>
+        internal static string BuildGetUrl(string url, IDictionary<string, string> parameters, string charset)
+        {
             if (parameters != null && parameters.Count > 0)
             {
                 url += (url.Contains("?") ? "&" : "?") + BuildQuery(parameters, charset);
             }
-            HttpWebRequest req = GetWebRequest(url, "GET");
-            req.ContentType = "application/x-www-form-urlencoded;charset=" + charset;
-            HttpWebResponse rsp = (HttpWebResponse)req.GetResponse();
-            return GetResponseAsString(rsp, Encoding.GetEncoding(charset));
+            return url;
         }
 
         /// <summary>
