@@ -28,10 +28,6 @@ namespace Microsoft.QualityTools.Testing.Fakes
         { return value == null ? null : new FakesDelegates.Func<TThis, T1, T2, T3, T4, TResult>((self, a1, a2, a3, a4) => value(a1, a2, a3, a4)); }
         public static FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, TResult> Uncurrify<TThis, T1, T2, T3, T4, T5, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, TResult> value)
         { return value == null ? null : new FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, TResult>((self, a1, a2, a3, a4, a5) => value(a1, a2, a3, a4, a5)); }
-        public static FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, TResult> Uncurrify<TThis, T1, T2, T3, T4, T5, T6, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, TResult> value)
-        { return value == null ? null : new FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, TResult>((self, a1, a2, a3, a4, a5, a6) => value(a1, a2, a3, a4, a5, a6)); }
-        public static FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, T7, TResult> Uncurrify<TThis, T1, T2, T3, T4, T5, T6, T7, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, T7, TResult> value)
-        { return value == null ? null : new FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, T7, TResult>((self, a1, a2, a3, a4, a5, a6, a7) => value(a1, a2, a3, a4, a5, a6, a7)); }
         public static FakesDelegates.Action<TThis> Uncurrify<TThis>(this FakesDelegates.Action value)
         { return value == null ? null : new FakesDelegates.Action<TThis>((self) => value()); }
         public static FakesDelegates.Action<TThis, T1> Uncurrify<TThis, T1>(this FakesDelegates.Action<T1> value)
@@ -40,11 +36,5 @@ namespace Microsoft.QualityTools.Testing.Fakes
         { return value == null ? null : new FakesDelegates.Action<TThis, T1, T2>((self, a1, a2) => value(a1, a2)); }
         public static FakesDelegates.Action<TThis, T1, T2, T3> Uncurrify<TThis, T1, T2, T3>(this FakesDelegates.Action<T1, T2, T3> value)
         { return value == null ? null : new FakesDelegates.Action<TThis, T1, T2, T3>((self, a1, a2, a3) => value(a1, a2, a3)); }
-        public static FakesDelegates.Action<TThis, T1, T2, T3, T4> Uncurrify<TThis, T1, T2, T3, T4>(this FakesDelegates.Action<T1, T2, T3, T4> value)
-        { return value == null ? null : new FakesDelegates.Action<TThis, T1, T2, T3, T4>((self, a1, a2, a3, a4) => value(a1, a2, a3, a4)); }
-        public static FakesDelegates.Action<TThis, T1, T2, T3, T4, T5> Uncurrify<TThis, T1, T2, T3, T4, T5>(this FakesDelegates.Action<T1, T2, T3, T4, T5> value)
-        { return value == null ? null : new FakesDelegates.Action<TThis, T1, T2, T3, T4, T5>((self, a1, a2, a3, a4, a5) => value(a1, a2, a3, a4, a5)); }
-        public static FakesDelegates.Action<TThis, T1, T2, T3, T4, T5, T6> Uncurrify<TThis, T1, T2, T3, T4, T5, T6>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6> value)
-        { return value == null ? null : new FakesDelegates.Action<TThis, T1, T2, T3, T4, T5, T6>((self, a1, a2, a3, a4, a5, a6) => value(a1, a2, a3, a4, a5, a6)); }
     }
 }

@@ -18,8 +18,6 @@ namespace Jayrock
         public static DateTime ToDateTime(long seconds) { return ToDateTime((double)seconds); }
 
         public static long ToInt64(DateTime time) { return (long)(time.ToUniversalTime() - Epoch).TotalSeconds; }
-
-        public static double ToDouble(DateTime time) { return (time.ToUniversalTime() - Epoch).TotalSeconds; }
     }
 
     /// <summary>Dates in the Internet (RFC 822/1123) form.</summary>

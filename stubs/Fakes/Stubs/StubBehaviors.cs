@@ -49,33 +49,19 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
         /// <summary>Returns the default value of the result type (an empty array for an array) and does nothing else.</summary>
         public static readonly IStubBehavior DefaultValue = new DefaultValueBehavior();
 
-        private static IStubBehavior current = NotImplemented;
-
-        /// <summary>The behavior of stubs that have none of their own; NotImplemented unless set.</summary>
-        public static IStubBehavior Current
-        {
-            get { return current; }
-            set { current = value ?? NotImplemented; }
-        }
-
-        public static void BehaveAsDefaultValue() { Current = DefaultValue; }
-
-        public static void BehaveAsNotImplemented() { Current = NotImplemented; }
-
+        /// <summary>The stub's own behavior, or NotImplemented if it has none.</summary>
         public static IStubBehavior GetValueOrCurrent(IStubBehavior behavior)
         {
-            return behavior ?? current;
+            return behavior ?? NotImplemented;
         }
     }
 
     public static class StubObservers
     {
-        /// <summary>The observer of stubs that have none of their own; none unless set.</summary>
-        public static IStubObserver Current { get; set; }
-
+        /// <summary>The stub's own observer (none is shared by all stubs).</summary>
         public static IStubObserver GetValueOrCurrent(IStubObserver observer)
         {
-            return observer ?? Current;
+            return observer;
         }
     }
 

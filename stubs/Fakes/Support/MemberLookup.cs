@@ -23,8 +23,8 @@ namespace Microsoft.QualityTools.Testing.Fakes.Instances.Reflection
             else if (name == ".ctor")
                 found = type.GetConstructor(flags, null, parameterTypes, null);
             else
-                found = type.GetMethods(flags).Select(m => Close(m, typeArguments)).FirstOrDefault(m =>
-                    m != null && m.Name == name && (returnType == null || m.ReturnType == returnType)
+                found = type.GetMethods(flags).Where(m => m.Name == name).Select(m => Close(m, typeArguments)).FirstOrDefault(m =>
+                    m != null && (returnType == null || m.ReturnType == returnType)
                     && m.GetParameters().Select(p => p.ParameterType).SequenceEqual(parameterTypes));
             if (found == null)
                 throw new MissingMethodException(type.FullName, name + "(" + string.Join(", ", parameterTypes.Select(t => t.Name)) + ")");

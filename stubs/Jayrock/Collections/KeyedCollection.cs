@@ -13,8 +13,6 @@ namespace Jayrock.Collections
 
         protected object GetByKey(object key) { return index[key]; }
 
-        protected bool ContainsKey(object key) { return index.ContainsKey(key); }
-
         protected void Add(object value) { List.Add(value); }
 
         protected bool Remove(object key)
@@ -23,12 +21,6 @@ namespace Jayrock.Collections
                 return false;
             List.Remove(index[key]);
             return true;
-        }
-
-        protected void ListKeys(IList list)
-        {
-            foreach (object item in InnerList)
-                list.Add(KeyFromValue(item));
         }
 
         /// <summary>The key of an item.</summary>
@@ -62,11 +54,7 @@ namespace Jayrock.Collections
             this.index.Add(KeyFromValue(newValue), newValue);
         }
 
-        protected override void OnRemove(int index, object value) { base.OnRemove(index, value); }
-
         protected override void OnRemoveComplete(int index, object value) { this.index.Remove(KeyFromValue(value)); }
-
-        protected override void OnClear() { base.OnClear(); }
 
         protected override void OnClearComplete() { index.Clear(); }
     }

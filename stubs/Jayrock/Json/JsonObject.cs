@@ -105,7 +105,6 @@ namespace Jayrock.Json
 
         protected override void OnClear() { base.OnClear(); }
         protected override void OnClearComplete() { names.Clear(); }
-        protected override object OnGet(object key, object currentValue) { return currentValue; }
         protected override void OnInsert(object key, object value) { base.OnInsert(key, value); }
         protected override void OnInsertComplete(object key, object value) { names.Add(key); }
         protected override void OnRemove(object key, object value) { base.OnRemove(key, value); }

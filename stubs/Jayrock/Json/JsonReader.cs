@@ -77,8 +77,6 @@ namespace Jayrock.Json
         private JsonToken token = JsonToken.BOF();
         private int depth;
 
-        public override event EventHandler Disposed;
-
         public override JsonToken Token { get { return token; } }
 
         public override int Depth { get { return depth; } }
@@ -96,15 +94,6 @@ namespace Jayrock.Json
         }
 
         protected abstract JsonToken ReadTokenImpl();
-
-        protected override void Dispose(bool disposing)
-        {
-            EventHandler handler = Disposed;
-            if (disposing && handler != null)
-                handler(this, EventArgs.Empty);
-        }
-
-        public override string ToString() { return base.ToString(); }
     }
 
     /// <summary>Reads JSON text.</summary>

@@ -112,8 +112,6 @@ namespace Jayrock.Json
         private JsonWriterBracket bracket = JsonWriterBracket.Pending;
         private int index;
 
-        public override event EventHandler Disposed;
-
         public override int Depth { get { return brackets.Count; } }
 
         public override int Index { get { return index; } }
@@ -161,13 +159,6 @@ namespace Jayrock.Json
         protected abstract void WriteNumberImpl(string value);
         protected abstract void WriteBooleanImpl(bool value);
         protected abstract void WriteNullImpl();
-
-        protected override void Dispose(bool disposing)
-        {
-            EventHandler handler = Disposed;
-            if (disposing && handler != null)
-                handler(this, EventArgs.Empty);
-        }
 
         private void BeginValue()
         {
@@ -217,8 +208,6 @@ namespace Jayrock.Json
             json = new Newtonsoft.Json.JsonTextWriter(this.writer) { CloseOutput = false };
         }
 
-        public override event EventHandler Disposed;
-
         public bool PrettyPrint
         {
             get { return json.Formatting == Newtonsoft.Json.Formatting.Indented; }
@@ -243,9 +232,7 @@ namespace Jayrock.Json
         {
             if (disposing)
                 json.Flush();
-            EventHandler handler = Disposed;
-            if (disposing && handler != null)
-                handler(this, EventArgs.Empty);
+            base.Dispose(disposing);
         }
 
         public override string ToString()

@@ -151,12 +151,6 @@ namespace Jayrock.Json.Conversion
             return importer;
         }
 
-        /// <summary>Whether value is a JSON value as Import(reader) gives it.</summary>
-        public static bool IsAnyValue(object value)
-        {
-            return value == null || value is string || value is bool || value is JsonNumber || value is JsonObject || value is JsonArray;
-        }
-
         private static IImporter Default(Type type)
         {
             if (type == AnyType.Value) return new AnyImporter();
@@ -212,11 +206,6 @@ namespace Jayrock.Json.Conversion
         public static object Import(Type type, string text)
         {
             return new ImportContext().Import(type, new JsonTextReader(new StringReader(text)));
-        }
-
-        public static T Import<T>(string text)
-        {
-            return (T)Import(typeof(T), text);
         }
     }
 
