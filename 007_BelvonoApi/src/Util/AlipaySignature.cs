@@ -298,7 +298,7 @@ namespace Belvono.Api.Util
             {
                 try
                 {
-                    data = RSACryptoServiceProviderExtension.GetDERFromPEM(strKey);
+                    data = RSACryptoServiceProviderExtension.GetDERFromBase64(strKey);
                 }
                 catch (FormatException ex)
                 {
@@ -336,7 +336,7 @@ namespace Belvono.Api.Util
             {
                 return null;
             }
-            return RSACryptoServiceProviderExtension.GetDERFromPEM(pem.Substring(start, end - start));
+            return RSACryptoServiceProviderExtension.GetDERFromBase64(pem.Substring(start, end - start));
         }
 
         /// <summary>

@@ -35,9 +35,15 @@ namespace Belvono.Api.Util
         /// </summary>
         internal static byte[] GetDERFromPEM(string sPEM)
         {
-            string body = Regex.Replace(sPEM, "-----(BEGIN|END)[^-]*-----", "");
-            body = Regex.Replace(body, "\\s", "");
-            return Convert.FromBase64String(body);
+            return GetDERFromBase64(Regex.Replace(sPEM, "-----(BEGIN|END)[^-]*-----", ""));
+        }
+
+        /// <summary>
+        /// The bytes of a base64 key body, white space left out.
+        /// </summary>
+        internal static byte[] GetDERFromBase64(string body)
+        {
+            return Convert.FromBase64String(Regex.Replace(body, "\\s", ""));
         }
 
         /// <summary>
