@@ -4,6 +4,8 @@
 : "${WEBFORM_USER:=webformtest}" "${WEBFORM_PASSWORD:=webform-pass}"
 : "${WEBFORM_FTP_PORT:=2121}" "${WEBFORM_SFTP_PORT:=2222}" "${SMS_PORT:=18603}"
 export WEBFORM_USER WEBFORM_PASSWORD WEBFORM_FTP_PORT WEBFORM_SFTP_PORT SMS_PORT
+# The SMS client library replacement (stubs/Aliyun) sends to this host instead of the service.
+export ACS_ENDPOINT_HOST="127.0.0.1:$SMS_PORT"
 webform_tmp=$(mktemp -d)
 
 id "$WEBFORM_USER" >/dev/null 2>&1 || useradd -m -s /bin/bash "$WEBFORM_USER" || return 1

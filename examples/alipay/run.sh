@@ -8,5 +8,4 @@ dotnet build ../../001_alipay/alipay.csproj -nologo -v q
 SERVER_PIDS=()
 trap 'for p in "${SERVER_PIDS[@]}"; do kill "$p" 2>/dev/null; done' EXIT
 source ../../stubs/BelvonoGateway/start.sh
-export BELVONO_GATEWAY_URL=http://127.0.0.1:${BELVONO_GATEWAY_PORT:-18601}/gateway.do
 LD_PRELOAD=/usr/lib/libmonosgen-2.0.so.1 node pay.js

@@ -12,7 +12,6 @@ dotnet build stubs/SmsServer/SmsServer.csproj -nologo -v q
 SERVER_PIDS=()
 trap 'for p in "${SERVER_PIDS[@]}"; do kill "$p" 2>/dev/null; done' EXIT
 source .ci/parts/004-webform.sh
-export ACS_ENDPOINT_HOST="127.0.0.1:$SMS_PORT"
 rm -rf examples/webform/work && cp -r examples/webform/site examples/webform/work
 mkdir -p examples/webform/work/bin
 cp examples/webform/host/bin/Debug/net48/*.dll examples/webform/host/bin/Debug/net48/*.exe examples/webform/work/bin/

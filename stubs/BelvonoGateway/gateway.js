@@ -300,9 +300,10 @@ http.createServer((req, res) => {
     const charset = raw.charset ? raw.charset.toString('latin1') : declared ? declared[1] : 'utf-8';
     const { key, signType, fields } = answer(raw, charset);
     const json = JSON.stringify(fields);
-    const sign = crypto.createSign(algorithms[signType]).update(encode(json, charset)).sign(gatewayPrivateKey, 'base64');
+    const body = encode(json, charset);
+    const sign = crypto.createSign(algorithms[signType]).update(body).sign(gatewayPrivateKey, 'base64');
     res.writeHead(200, { 'Content-Type': 'application/json;charset=' + charset });
-    res.end(encode(`{"${key}":${json},"sign":"${sign}"}`, charset));
+    res.end(Buffer.concat([Buffer.from(`{"${key}":`), body, Buffer.from(`,"sign":"${sign}"}`)]));
     console.log(`${stamp()} ${raw.method ? raw.method.toString('latin1') : '-'} ${key} ${fields.code}${fields.sub_code ? ' ' + fields.sub_code : ''}`);
   });
 }).listen(port, '127.0.0.1', () => console.log(`gateway stand-in on http://127.0.0.1:${port}/gateway.do`));

@@ -2,11 +2,11 @@
 // each call goes to the project's own SDK client, and the gateway's answer decides the Status.
 using System;
 using Belvono.Api;
+using Belvono.Api.Domain;
 using Belvono.Api.Request;
 using Belvono.Api.Response;
 using Com.Alipay.Domain;
 using Com.Alipay.Model;
-using Newtonsoft.Json;
 
 namespace Com.Alipay.Business
 {
@@ -41,7 +41,7 @@ namespace Com.Alipay.Business
         public AlipayF2FQueryResult tradeQuery(string outTradeNo)
         {
             AlipayTradeQueryRequest request = new AlipayTradeQueryRequest();
-            request.BizContent = JsonConvert.SerializeObject(new { out_trade_no = outTradeNo });
+            request.SetBizModel(new AlipayTradeQueryModel { OutTradeNo = outTradeNo });
             AlipayTradeQueryResponse response = Send(request);
             ResultEnum status = ResultEnum.UNKNOWN;
             if (response != null && response.Code == "10000")
