@@ -29,8 +29,8 @@ namespace alipay
                 dynamic param = input.input;
                 dynamic config = input.config;
                 // Config is static and shared, so every call overwrites the credentials for the
-                // whole process. This method never sets sign_type, so it signs with whatever
-                // sign_type was left there, by the last toPay or by Config's own default.
+                // whole process. The client below is built from this call's own values, with the
+                // sign type chosen from vision_type as in toPay.
                 Config.appId = (string)(input.config.appid);
                 // Appending "" turns a missing key into an empty string before the cast.
                 Config.alipay_public_key = (string)(input.config.public_key + "");
@@ -38,8 +38,8 @@ namespace alipay
                 // Only this method sets charset. toPay reuses whatever value was stored last.
                 Config.charset = "utf-8";
 
-                IAlipayTradeService serviceClient = F2FBiz.CreateClientInstance(Config.serverUrl, Config.appId,
-                    Config.merchant_private_key, Config.version, Config.sign_type, Config.alipay_public_key, Config.charset);
+                IAlipayTradeService serviceClient = F2FBiz.CreateClientInstance(Config.serverUrl, (string)(input.config.appid),
+                    (string)(input.config.private_key + ""), Config.version, (input.config.vision_type == "2") ? "RSA2" : "RSA", (string)(input.config.public_key + ""), "utf-8");
 
                 // This must be the same out_trade_no that was sent to toPay, or the query finds a
                 // different order or none.
@@ -169,8 +169,8 @@ namespace alipay
                 // one, falls back to RSA.
                 Config.sign_type = (input.config.vision_type == "2") ? "RSA2" : "RSA";
                 
-                IAlipayTradeService serviceClient = F2FBiz.CreateClientInstance(Config.serverUrl, Config.appId,
-                    Config.merchant_private_key, Config.version, Config.sign_type, Config.alipay_public_key, Config.charset);
+                IAlipayTradeService serviceClient = F2FBiz.CreateClientInstance(Config.serverUrl, (string)(input.config.appid),
+                    (string)(input.config.private_key + ""), Config.version, (input.config.vision_type == "2") ? "RSA2" : "RSA", (string)(input.config.public_key + ""), Config.charset);
                 // The builder sends the auth_code scanned from the shopper's wallet.
                 AlipayTradePayContentBuilder builder = BuildPayContent(param);
                 AlipayF2FPayResult payResult = serviceClient.tradePay(builder);
@@ -202,8 +202,9 @@ namespace alipay
                             {
                                 string tmpErrorResult = DoFailedProcess(payResult);
                                 dynamic errorResponse = JsonConvert.DeserializeObject(tmpErrorResult);
-                                // Failure details are read from the query response object, not
-                                // from the pay response.
+                                // Failure details are read from the query response object, or
+                                // from the pay response when no query response is present.
+                                if (errorResponse.alipay_trade_query_response == null) errorResponse.alipay_trade_query_response = errorResponse.alipay_trade_pay_response;
                                 if (errorResponse.alipay_trade_query_response.trade_status == "TRADE_CLOSED")
                                 {
                                     myDictionary.Add("code", "-5");
