@@ -141,9 +141,9 @@ namespace ZALLEVIO.WebForm
                     {
                         if (instance == null)
                         {
-                            // This Cache object is created directly and is separate from
-                            // HttpRuntime.Cache, which the static methods use.
-                            instance = new System.Web.Caching.Cache();
+                            // This is the application's HttpRuntime.Cache, the same store the
+                            // static methods use.
+                            instance = HttpRuntime.Cache;
                         }
                     }
                 }
