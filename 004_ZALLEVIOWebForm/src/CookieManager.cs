@@ -34,14 +34,21 @@ namespace ZALLEVIO.WebForm
         /// </summary>
         public static void Clear()
         {
-            // This walks the response cookies only, so cookies that arrived in the request and
-            // were not set again are left alone.
+            // This expires the response cookies and every cookie that arrived in the request.
             var count = HttpContext.Current.Response.Cookies.Count;
             for (var i = 0; i < count; i++)
             {
                 var cookie = HttpContext.Current.Response.Cookies[i];
                 cookie.Expires = DateTime.Now - TimeSpan.FromDays(1);
-                HttpContext.Current.Response.Cookies.Add(cookie);
+            }
+            foreach (var name in HttpContext.Current.Request.Cookies.AllKeys)
+            {
+                if (Array.IndexOf(HttpContext.Current.Response.Cookies.AllKeys, name) < 0)
+                {
+                    var cookie = new HttpCookie(name);
+                    cookie.Expires = DateTime.Now - TimeSpan.FromDays(1);
+                    HttpContext.Current.Response.Cookies.Add(cookie);
+                }
             }
         }
 
