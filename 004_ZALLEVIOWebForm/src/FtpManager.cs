@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Net;
 using System.IO;
 using System.Windows.Forms;
@@ -166,13 +167,13 @@ namespace ZALLEVIO.WebForm
                 }
 
                 // 文件写入FileStream
-                saveFS = new FileStream(saveFilePath, FileMode.Create);
                 ftpRequest = (FtpWebRequest)WebRequest.Create(new Uri(_ftpURI + downloadFileName));
                 ftpRequest.Method = WebRequestMethods.Ftp.DownloadFile;
                 ftpRequest.UseBinary = true;
                 ftpRequest.Credentials = new NetworkCredential(_ftpUserName, _ftpPassword);
                 ftpResponse = (FtpWebResponse)ftpRequest.GetResponse();
                 ftpStream = ftpResponse.GetResponseStream();
+                saveFS = new FileStream(saveFilePath, FileMode.Create);
                 // Not read again; the loop below copies until Read returns 0 whatever length the
                 // server reported.
                 long downloadFileLen = ftpResponse.ContentLength;
@@ -366,6 +367,7 @@ namespace ZALLEVIO.WebForm
                 filter = String.Empty;
             }
 
+            string pattern = filter;
             if (!String.IsNullOrEmpty(filter))
             {
                 // Outer stars are stripped and the rest split on inner stars; "*.mp3" becomes the
@@ -389,18 +391,8 @@ namespace ZALLEVIO.WebForm
                 {
                     if (filterArray != null)
                     {
-                        int matchCount = 0;
-                        foreach (string filterStr in filterArray)
-                        {
-                            // Pieces are matched as plain substrings anywhere in the name, in any
-                            // order; "?" is not treated as a wildcard.
-                            if (allString.IndexOf(filterStr) >= 0)
-                            {
-                                matchCount++;
-                            }
-                        }
-                        // A name is kept only when every piece occurs in it.
-                        if (matchCount > 0 && matchCount == filterArray.Length)
+                        // A name is kept only when it matches the whole pattern, with * and ? as wildcards.
+                        if (IsWildcardMatch(allString, pattern))
                         {
                             sb.Append(allString).Append("|");
                         }
@@ -430,6 +422,12 @@ namespace ZALLEVIO.WebForm
             return result;
         }
 
+
+        private static bool IsWildcardMatch(string name, string pattern)
+        {
+            string regex = "^" + Regex.Escape(pattern).Replace("\\*", ".*").Replace("\\?", ".") + "$";
+            return Regex.IsMatch(name, regex);
+        }
 
         /// <summary>
         /// 获取指定目录下的子目录列表
