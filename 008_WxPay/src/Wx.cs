@@ -109,7 +109,7 @@ namespace WxPay
                 {
                     // Only a response where both return_code and result_code are SUCCESS is read
                     // for trade_state. The codes are "0" paid, "1" still paying and "-1" failed.
-                    if (resultData.GetValue("return_code").ToString() == "SUCCESS" && resultData.GetValue("result_code").ToString() == "SUCCESS")
+                    if (Convert.ToString(resultData.GetValue("return_code")) == "SUCCESS" && Convert.ToString(resultData.GetValue("result_code")) == "SUCCESS")
                     {
                         if (resultData.GetValue("trade_state").ToString() == "SUCCESS")
                         {
@@ -129,7 +129,7 @@ namespace WxPay
                             retDic.Add("code", (string)"-1");
                             retDic.Add("data", (string)"支付失败，客户取消支付，请撤销订单");
                         }
-                        else if (resultData.GetValue("err_code").ToString() == "AUTH_CODE_INVALID")
+                        else if (Convert.ToString(resultData.GetValue("err_code")) == "AUTH_CODE_INVALID")
                         {
                             // 如果条码重复使用，会发生这个错误
                             retDic.Add("code", (string)"-1");
@@ -137,10 +137,15 @@ namespace WxPay
                         }
                     }
                     // This check also runs when return_code or result_code is not SUCCESS.
-                    if (resultData.GetValue("err_code").ToString() == "ORDERNOTEXIST")
+                    if (Convert.ToString(resultData.GetValue("err_code")) == "ORDERNOTEXIST")
                     {
                         retDic.Add("code", (string)"-1");
                         retDic.Add("data", (string)"此交易订单号不存在");
+                    }
+                    if (!retDic.ContainsKey("code"))
+                    {
+                        retDic.Add("code", (string)"-1");
+                        retDic.Add("data", (string)resultData.ToPrintStr());
                     }
                 }
                 catch (Exception)
