@@ -10,6 +10,10 @@ webform_tmp=$(mktemp -d)
 
 id "$WEBFORM_USER" >/dev/null 2>&1 || useradd -m -s /bin/bash "$WEBFORM_USER" || return 1
 echo "$WEBFORM_USER:$WEBFORM_PASSWORD" | chpasswd || return 1
+# FtpManager reads an empty listing as one entry named "", the name of the FTP root's own
+# directory, so it would refuse to create a folder in the new account's empty home.
+webform_home=$(getent passwd "$WEBFORM_USER" | cut -d: -f6)
+mkdir -p "$webform_home/shared" && chown "$WEBFORM_USER:" "$webform_home/shared" || return 1
 
 mkdir -p "$webform_tmp/empty"
 cat > "$webform_tmp/vsftpd.conf" <<CONF
