@@ -9,7 +9,7 @@ namespace Com.Alipay
         public ResultEnum Status { get; set; }
 
         /// <summary>
-        /// The pay response, or the query of the trade made after a pay that did not succeed at
+        /// The pay response, or the query of the trade made after a pay that was not settled at
         /// once; null when no answer came.
         /// </summary>
         public BelvonoResponse response { get; set; }

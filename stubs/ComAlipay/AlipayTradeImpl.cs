@@ -22,17 +22,19 @@ namespace Com.Alipay.Business
         }
 
         /// <summary>
-        /// Pays; a pay that does not succeed at once (waiting for the buyer, closed, refused) is
-        /// followed by a query of the trade, whose answer the result then carries.
+        /// Pays; a pay refused outright (40004) fails with its own answer, and one that is not
+        /// settled at once (waiting for the buyer, or another code) is followed by a query of the
+        /// trade, whose answer the result then carries.
         /// </summary>
         public AlipayF2FPayResult tradePay(AlipayTradePayContentBuilder builder)
         {
             AlipayTradePayRequest request = new AlipayTradePayRequest();
             request.BizContent = builder.BuildJson();
             AlipayTradePayResponse payResponse = Send(request);
-            if (payResponse == null || payResponse.Code == "10000")
+            if (payResponse == null || payResponse.Code == "10000" || payResponse.Code == "40004")
             {
-                return new AlipayF2FPayResult { Status = payResponse == null ? ResultEnum.UNKNOWN : ResultEnum.SUCCESS, response = payResponse };
+                ResultEnum status = payResponse == null ? ResultEnum.UNKNOWN : payResponse.Code == "10000" ? ResultEnum.SUCCESS : ResultEnum.FAILED;
+                return new AlipayF2FPayResult { Status = status, response = payResponse };
             }
             AlipayF2FQueryResult query = tradeQuery(builder.out_trade_no);
             return new AlipayF2FPayResult { Status = query.Status, response = (BelvonoResponse)query.response ?? payResponse };

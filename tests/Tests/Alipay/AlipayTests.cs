@@ -74,7 +74,7 @@ namespace Tests.Alipay
         {
             var result = ToPay(NewOrder(), "fail0001");
             Assert.Equal("-1", result["code"]);
-            Assert.Equal("交易不存在", result["data"]);
+            Assert.Equal("支付授权码无效", result["data"]);
         }
 
         [Theory]
