@@ -1,4 +1,5 @@
 using Xunit;
+using ZALLEVIO.WebForm;
 
 namespace Tests.WebForm
 {
@@ -16,6 +17,14 @@ namespace Tests.WebForm
             Assert.Equal("home|about", site.Job("getcache", "menu"));
             site.Job("removecache", "menu");
             Assert.Equal("(null)", site.Job("getcache", "menu"));
+        }
+
+        [Fact]
+        public void InstanceIsTheStoreOfTheStaticMethods()
+        {
+            CacheManager.SetCache("instance-menu", "home");
+            Assert.Equal("home", CacheManager.Instance["instance-menu"]);
+            CacheManager.RemoveCache("instance-menu");
         }
     }
 }

@@ -23,6 +23,15 @@ namespace Tests.WebForm
             Assert.True(expires < DateTime.Now);
         }
 
+        [Fact]
+        public void ClearExpiresTheCookiesTheBrowserSent()
+        {
+            var result = site.Get("job.axd", "job=clearcookies", "user=tom; theme=dark");
+            var cookies = result.Headers.Where(h => h.Key == "Set-Cookie").Select(h => h.Value).ToList();
+            Assert.Equal(new[] { "theme", "user" }, cookies.Select(c => c.Substring(0, c.IndexOf('='))).OrderBy(n => n));
+            Assert.All(cookies, c => Assert.True(DateTime.Parse(c.Substring(c.IndexOf("expires=") + 8)) < DateTime.Now));
+        }
+
         [Theory]
         [InlineData("a=1; b=2", "a=1| b=2")]
         [InlineData("a=1,b=2;", "a=1|b=2")]

@@ -64,12 +64,22 @@ namespace Tests.WebForm
             Assert.Equal(new[] { "my report.txt", "old files" }, ftp.GetChildDirectoryList());
         }
 
+        [Fact]
+        public void FailedDownloadKeepsTheLocalFile()
+        {
+            string path = Path.Combine(local, "kept.txt");
+            File.WriteAllText(path, "local copy");
+            Assert.False(ftp.DownloadFile("missing.txt", path));
+            Assert.Equal("local copy", File.ReadAllText(path));
+        }
+
         [Theory]
         [InlineData("*.*", "a.mp3|b.txt|song-a.mp3")]
         [InlineData(null, "a.mp3|b.txt|song-a.mp3")]
         [InlineData("*.mp3", "a.mp3|song-a.mp3")]
         [InlineData("song*mp3", "song-a.mp3")]
         [InlineData("*.wav", null)]
+        [InlineData("?.mp3", "a.mp3")]
         public void FileNameListFilter(string filter, string expected)
         {
             foreach (string name in new[] { "a.mp3", "b.txt", "song-a.mp3" })

@@ -152,6 +152,10 @@ namespace Tests.WebForm
                     CookieManager.SetCookie(q["a1"], q["a2"], DateTime.Now.AddDays(1));
                     CookieManager.ClearCookie(q["a0"]);
                     break;
+                case "clearcookies":
+                    CookieManager.Clear();
+                    result = "cleared";
+                    break;
                 case "setcache":
                     CacheManager.SetCache(q["a0"], q["a1"]);
                     result = "set";

@@ -95,6 +95,14 @@ namespace Tests.WxPay
         }
 
         [Fact]
+        public void RefusedQueryGivesTheAnswer()
+        {
+            var result = CheckOrder(Input("350", AuthCode, NewOrderNo(), key: "00000000000000000000000000000000"));
+            Assert.Equal("-1", result["code"]);
+            Assert.Contains("return_msg=签名错误", result["data"]);
+        }
+
+        [Fact]
         public void UnknownOrderGivesMinusOne()
         {
             var result = CheckOrder(Input("350", AuthCode, NewOrderNo()));
