@@ -40,23 +40,23 @@ namespace WxPay
                 // so any text with letters falls to code -1.
                 if (System.Text.RegularExpressions.Regex.IsMatch(transaction_id, "^[+-]?\\d*[.]?\\d*$"))
                 {
-                    retDic1.Add("code", (string)"0");
-                    retDic1.Add("data", (string)transaction_id);
+                    retDic1.Add("code", "0");
+                    retDic1.Add("data", transaction_id);
                     return retDic1;
                 }
                 else
                 {
-                    retDic1.Add("code", (string)"-1");
-                    retDic1.Add("data", (string)transaction_id);
+                    retDic1.Add("code", "-1");
+                    retDic1.Add("data", transaction_id);
                     return retDic1;
                 }
             }
             catch (Exception e)
             {
-                retDic1.Add("code", (string)"-1");
+                retDic1.Add("code", "-1");
                 // Exceptions become a -1 result with the message, so the caller never sees a
                 // thrown error.
-                retDic1.Add("data", (string)"错误" + e.Message);
+                retDic1.Add("data", "错误" + e.Message);
                 return retDic1;
             }
         }
@@ -95,13 +95,13 @@ namespace WxPay
                 string result = resultData.ToPrintStr();
                 if (System.Text.RegularExpressions.Regex.IsMatch(result, @"^[+-]?\d*[.]?\d*$"))
                 {
-                    retDic.Add("code", (string)"0");
+                    retDic.Add("code", "0");
                 }
                 else
                 {
-                    retDic.Add("code", (string)"-1");
+                    retDic.Add("code", "-1");
                 }
-                retDic.Add("data", (string)result);
+                retDic.Add("data", result);
             }
             else
             {
@@ -114,38 +114,38 @@ namespace WxPay
                         if (resultData.GetValue("trade_state").ToString() == "SUCCESS")
                         {
                             // 支付成功
-                            retDic.Add("code", (string)"0");
-                            retDic.Add("data", (string)resultData.ToPrintStr());
+                            retDic.Add("code", "0");
+                            retDic.Add("data", resultData.ToPrintStr());
                         }
                         else if (resultData.GetValue("trade_state").ToString() == "USERPAYING")
                         {
                             // 用户支付中
-                            retDic.Add("code", (string)"1");
-                            retDic.Add("data", (string)"用户支付中");
+                            retDic.Add("code", "1");
+                            retDic.Add("data", "用户支付中");
                         }
                         else if (resultData.GetValue("trade_state").ToString() == "PAYERROR")
                         {
                             // 支付失败
-                            retDic.Add("code", (string)"-1");
-                            retDic.Add("data", (string)"支付失败，客户取消支付，请撤销订单");
+                            retDic.Add("code", "-1");
+                            retDic.Add("data", "支付失败，客户取消支付，请撤销订单");
                         }
                         else if (Convert.ToString(resultData.GetValue("err_code")) == "AUTH_CODE_INVALID")
                         {
                             // 如果条码重复使用，会发生这个错误
-                            retDic.Add("code", (string)"-1");
-                            retDic.Add("data", (string)"每个二维码仅限使用一次，请刷新再试");
+                            retDic.Add("code", "-1");
+                            retDic.Add("data", "每个二维码仅限使用一次，请刷新再试");
                         }
                     }
                     // This check also runs when return_code or result_code is not SUCCESS.
                     if (Convert.ToString(resultData.GetValue("err_code")) == "ORDERNOTEXIST")
                     {
-                        retDic.Add("code", (string)"-1");
-                        retDic.Add("data", (string)"此交易订单号不存在");
+                        retDic.Add("code", "-1");
+                        retDic.Add("data", "此交易订单号不存在");
                     }
                     if (!retDic.ContainsKey("code"))
                     {
-                        retDic.Add("code", (string)"-1");
-                        retDic.Add("data", (string)resultData.ToPrintStr());
+                        retDic.Add("code", "-1");
+                        retDic.Add("data", resultData.ToPrintStr());
                     }
                 }
                 catch (Exception)
@@ -155,11 +155,11 @@ namespace WxPay
                     // "data".
                     if (!retDic.ContainsKey("code"))
                     {
-                        retDic.Add("code", (string)"-1");
+                        retDic.Add("code", "-1");
                     }
                     if (!retDic.ContainsKey("data"))
                     {
-                        retDic.Add("data", (string)"此交易订单号不存在");
+                        retDic.Add("data", "此交易订单号不存在");
                     }
                 }
             }
