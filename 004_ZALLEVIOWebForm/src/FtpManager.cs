@@ -360,20 +360,10 @@ namespace ZALLEVIO.WebForm
                 return result;
             }
 
-            string[] filterArray = null;
             // Null, empty and "*.*" all mean no filter, so every name is returned.
             if (String.IsNullOrEmpty(filter) || filter == "*.*")
             {
                 filter = String.Empty;
-            }
-
-            string pattern = filter;
-            if (!String.IsNullOrEmpty(filter))
-            {
-                // Outer stars are stripped and the rest split on inner stars; "*.mp3" becomes the
-                // single piece ".mp3" and "a*b" becomes "a" and "b".
-                filter = filter.TrimStart('*').TrimEnd('*');
-                filterArray = filter.Split('*');
             }
 
             StringBuilder sb = new StringBuilder();
@@ -389,10 +379,10 @@ namespace ZALLEVIO.WebForm
                 string allString = null;
                 while ((allString = reader.ReadLine()) != null)
                 {
-                    if (filterArray != null)
+                    if (filter != String.Empty)
                     {
                         // A name is kept only when it matches the whole pattern, with * and ? as wildcards.
-                        if (IsWildcardMatch(allString, pattern))
+                        if (IsWildcardMatch(allString, filter))
                         {
                             sb.Append(allString).Append("|");
                         }
