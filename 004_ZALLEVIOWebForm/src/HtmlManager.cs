@@ -25,7 +25,7 @@ namespace ZALLEVIO.WebForm
         {
             // Script blocks are removed with their contents first; the generic tag rule below
             // would strip only the tags and leave the script text.
-            htmlString = Regex.Replace(htmlString, @"<script[^>]*?>.*?</script>", "", RegexOptions.IgnoreCase);
+            htmlString = Regex.Replace(htmlString, @"<script[^>]*?>.*?</script>", "", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             // Any remaining tag is removed, keeping only its inner text.
             htmlString = Regex.Replace(htmlString, @"<(.[^>]*)>", "", RegexOptions.IgnoreCase);
             // A line break together with the whitespace after it is removed, joining lines without
@@ -175,10 +175,14 @@ namespace ZALLEVIO.WebForm
         public static string UpdateUrlParam(string url, string paramName, string paramValue)
         {
             string p = paramName + "=";
-            // When the parameter is missing, IndexOf returns -1 and valIndex becomes p.Length - 1,
-            // so text in the wrong place is replaced. The match is also a plain substring, so
-            // "id=" is found inside "pid=".
-            int valIndex = url.IndexOf(p) + p.Length;
+            // The name is matched only at the start of the url or after "?" or "&", so "id=" is
+            // not found inside "pid="; a url without the parameter comes back unchanged.
+            Match m = Regex.Match(url, "(^|[?&])" + Regex.Escape(p));
+            if (!m.Success)
+            {
+                return url;
+            }
+            int valIndex = m.Index + m.Length;
             int endIndex = url.IndexOf("&", valIndex);
             // The parameter is the last one, so everything after "=" is replaced.
             if (endIndex == -1)
@@ -218,27 +222,14 @@ namespace ZALLEVIO.WebForm
             {
                 if (webEx.Status == System.Net.WebExceptionStatus.ProtocolError)
                 {
-                    // The status is read from the exception message text, for example "(500)
-                    // Internal Server Error."; any other protocol error falls back to 200.
-                    if (webEx.Message.IndexOf("500 ") > 0)
-                    {
-                        return 500;
-                    }
-                    else if (webEx.Message.IndexOf("401 ") > 0)
-                    {
-                        return 401;
-                    }
-                    else if (webEx.Message.IndexOf("404") > 0)
-                    {
-                        status = 404;
-                    }
-                    return status;
+                    // The status is the code of the server's answer, such as 404, 403 or 503.
+                    return (int)((HttpWebResponse)webEx.Response).StatusCode;
                 }
                 else
                 {
-                    // Timeouts, name resolution failures and other non-protocol errors are
-                    // reported as 200.
-                    return status;
+                    // Timeouts, name resolution failures and other non-protocol errors reach no
+                    // server, so they are reported as 401, like the other failures below.
+                    return 401;
                 }
             }
             catch
@@ -313,9 +304,8 @@ namespace ZALLEVIO.WebForm
                 strProcess.Write(byteArray, 0, byteArray.Length);
                 strProcess.Close();
                 HttpWebResponse webResp = (HttpWebResponse)webReq.GetResponse();
-                // The response is decoded with the system default code page rather than the
-                // encoding argument, which is used only for the request body.
-                StreamReader readerPost = new StreamReader(webResp.GetResponseStream(), Encoding.Default);
+                // The response is decoded with the encoding argument, as the request body was.
+                StreamReader readerPost = new StreamReader(webResp.GetResponseStream(), encoding);
                 result = readerPost.ReadToEnd();
                 readerPost.Close();
                 strProcess.Close();

@@ -1,3 +1,7 @@
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using Xunit;
 using ZALLEVIO.WebForm;
 
@@ -12,7 +16,7 @@ namespace Tests.WebForm
         [Fact]
         public void ClearHtmlLeavesPlainText()
         {
-            string html = "<p>a &lt;b&gt;\r\n  c<script>alert(1)</script> &amp;&nbsp;d</p>";
+            string html = "<p>a &lt;b&gt;\r\n  c<script>\r\nalert(1)\r\n</script> &amp;&nbsp;d</p>";
             Assert.Equal("a bc &amp; d", site.Job("clearhtml", html));
         }
 
@@ -27,9 +31,48 @@ namespace Tests.WebForm
         [Theory]
         [InlineData("http://shop/list.aspx?page=2&size=10", "http://shop/list.aspx?page=3&size=10")]
         [InlineData("http://shop/list.aspx?size=10&page=2", "http://shop/list.aspx?size=10&page=3")]
+        [InlineData("http://shop/list.aspx?subpage=1&page=2", "http://shop/list.aspx?subpage=1&page=3")]
+        [InlineData("http://shop/list.aspx?size=10", "http://shop/list.aspx?size=10")]
         public void UpdateUrlParamReplacesTheValue(string url, string expected)
         {
             Assert.Equal(expected, HtmlManager.UpdateUrlParam(url, "page", "3"));
+        }
+
+        [Fact]
+        public void CheckUrlStatusGivesTheAnswersCode()
+        {
+            string url;
+            using (HttpListener listener = Listen(out url))
+            {
+                Task.Run(() => { var c = listener.GetContext(); c.Response.StatusCode = 403; c.Response.Close(); });
+                Assert.Equal(403, new HtmlManager().CheckUrlStatus(url));
+            }
+            // Nothing listens on the port any more, so the connection is refused.
+            Assert.Equal(401, new HtmlManager().CheckUrlStatus(url));
+        }
+
+        [Fact]
+        public void PostAnswerIsReadInTheCallersEncoding()
+        {
+            string url;
+            using (HttpListener listener = Listen(out url))
+            {
+                Task.Run(() => { var c = listener.GetContext(); c.Request.InputStream.CopyTo(c.Response.OutputStream); c.Response.Close(); });
+                Assert.Equal("name=沛", HtmlManager.GetWebPageContentByPost(url, "name=沛", Encoding.GetEncoding("GBK")));
+            }
+        }
+
+        /// <summary>An HttpListener on a free local port, and its address.</summary>
+        static HttpListener Listen(out string url)
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+            probe.Stop();
+            var listener = new HttpListener();
+            listener.Prefixes.Add(url);
+            listener.Start();
+            return listener;
         }
 
         [Fact]
