@@ -88,12 +88,12 @@ namespace WxPay
             WxPayData resultData = OrderQuery.Run(transaction_id, out_trade_no);
             Dictionary<string, string> retDic = new Dictionary<string, string>();
 
-            // Type 0 returns the whole printed response, with the code decided by the same numeric
-            // pattern as toPay.
+            // Type 0 returns the whole printed response, with code "0" for a paid order as in
+            // type 1, else "-1".
             if (type == 0)
             {
                 string result = resultData.ToPrintStr();
-                if (System.Text.RegularExpressions.Regex.IsMatch(result, @"^[+-]?\d*[.]?\d*$"))
+                if (Convert.ToString(resultData.GetValue("trade_state")) == "SUCCESS")
                 {
                     retDic.Add("code", "0");
                 }

@@ -83,7 +83,8 @@ namespace Tests.WxPay
         [InlineData("350", 1, "0", "trade_state=SUCCESS")]
         [InlineData("60000", 1, "1", "用户支付中")]
         [InlineData("200000", 1, "-1", "支付失败，客户取消支付，请撤销订单")]
-        [InlineData("350", 0, "-1", "trade_state=SUCCESS")]
+        [InlineData("350", 0, "0", "trade_state=SUCCESS")]
+        [InlineData("60000", 0, "-1", "trade_state=USERPAYING")]
         public void CheckOrderMapsTheTradeState(string total_fee, int type, string code, string text)
         {
             string out_trade_no = NewOrderNo();
